@@ -9,7 +9,7 @@ namespace IxsaRen
     /// which is case-sensitive. Only the form's direct children are visited, so controls inside
     /// panels or group boxes are not read.
     /// </summary>
-    public class ControlValuesToModel
+    public static class ControlValuesToModel
     {
         /// <summary>
         /// 将控件值映射到实体模型
@@ -18,7 +18,7 @@ namespace IxsaRen
         /// <param name="t">存储Form数据的模型</param>
         /// <param name="v">区分是否是新增交易，0是新增交易，1是修改交易</param>
         /// <returns>存储数据的t</returns>
-        public static T VToM<T>(UIEditForm f, T t, string v)
+        public static T VToM<T>(this UIEditForm f, T t, string v)
         {
             // This uses the runtime type of t, so a null t throws here, and properties declared on
             // a derived type are also matched.
@@ -118,7 +118,7 @@ namespace IxsaRen
         /// <summary>
         /// Same mapping for a UIForm. Keep it in step with the UIEditForm overload above.
         /// </summary>
-        public static T VToM<T>(UIForm f, T t, string v)
+        public static T VToM<T>(this UIForm f, T t, string v)
         {
             Type type = t.GetType();
             //使用反射创建系统映射实例

@@ -192,14 +192,6 @@ namespace IxsaRen
             lblRows.Text = dgv.Rows.Count.ToString();
         }
 
-        /// <summary>
-        /// Doubles single quotes so the value stays inside a quoted SQL literal, e.g. a'b becomes
-        /// a''b. Null becomes an empty string.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
 
         private void txtBarcode_KeyUp(object sender, KeyEventArgs e)
         {

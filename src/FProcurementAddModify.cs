@@ -1,6 +1,5 @@
 using IxsaRen.Models;
 using IxsaRen.Properties;
-using IxsaRen.Response;
 using IxsaRen.Utils;
 using Sunny.UI;
 using System;

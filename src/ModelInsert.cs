@@ -9,7 +9,7 @@ namespace IxsaRen
     {
 
 
-        public static int Insert<T>(T t, string id)
+        public static int Insert<T>(T t, string id = "id")
         {
             Type type = typeof(T);
 

@@ -63,7 +63,7 @@ namespace IxsaRen
 
 
         //查询实体列表 例如:List<UserInfo> list=ModelQuery.ToList<UserInfo>("");
-        public static List<T> ToList<T>(string condition)
+        public static List<T> ToList<T>(string condition = null)
         {
             Type type = typeof(T);
             string colsName = string.Join(",", type.GetProperties().Select(p => "[" + p.Name + "]"));
@@ -121,7 +121,7 @@ namespace IxsaRen
         }
 
         // 查询列表 返回表格
-        public static DataTable ToTable<T>(string condition)
+        public static DataTable ToTable<T>(string condition = null)
         {
             Type type = typeof(T);
             string sql = null;

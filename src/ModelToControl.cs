@@ -6,8 +6,8 @@ using IxsaRen.Utils;
 
 
 namespace IxsaRen {
-    public class ModelToControl {
-        public static void DataBind<T>(UIEditForm form, T t) {
+    public static class ModelToControl {
+        public static void DataBind<T>(this UIEditForm form, T t) {
             int flag = 0;
             Type type = t.GetType();
             foreach (Control removed in form.Controls) {

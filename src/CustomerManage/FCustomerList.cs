@@ -1,6 +1,5 @@
 using IxsaRen.Models;
 using IxsaRen.Utils;
-using IxsaRen.Utils.DBQuery;
 using Sunny.UI;
 using System;
 using System.ComponentModel;

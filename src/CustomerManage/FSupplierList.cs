@@ -40,7 +40,7 @@ namespace IxsaRen.CustomerManage
             // The query column list is built from the grid's columns, so this must run after
             // InitializeComponent.
             GetDgvColumn.getColumn(dgv, cboColumn);
-            IxsaRen.Utils.QueryCondition.condition(cboCondition,txtValue);
+            QueryCondition.condition(cboCondition,txtValue);
         }
 
         /// <summary>

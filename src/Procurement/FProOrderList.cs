@@ -1,5 +1,4 @@
 using IxsaRen.Models;
-using IxsaRen.Services;
 using IxsaRen.Utils;
 using Sunny.UI;
 using System;

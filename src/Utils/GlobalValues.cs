@@ -22,5 +22,6 @@ namespace IxsaRen.Utils
         public static string Users = "M";
         public static string SystemName = "帮管家进销存管理系统";
         public static string Company = "示例商行";
+        public static string SendValSigns = "&";
     }
 }

@@ -1,0 +1,1107 @@
+-- IxsaRen 数据库结构与初始数据 (SQL Server, 在已建好的数据库 IxsaRen 中执行)
+-- 表名 = Models 中的类名, 列名 = 属性名; 每表 id INT IDENTITY(1,1) PRIMARY KEY.
+-- 字符列可空且默认 N''; 数值/日期列 NOT NULL 带默认值 (ModelQuery.ToList 会把 NULL 填成 "").
+-- 语句之间以单独一行 GO 分隔.
+-- ===== 系统、用户与菜单 =====
+CREATE TABLE SystemMaster (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    smNo NVARCHAR(50) NOT NULL UNIQUE,
+    smName NVARCHAR(100) NULL DEFAULT N'',
+    smAddr NVARCHAR(200) NULL DEFAULT N'',
+    smTel NVARCHAR(50) NULL DEFAULT N'',
+    smLogin INT NOT NULL DEFAULT 0,
+    smRegister NVARCHAR(50) NULL DEFAULT N'',
+    smStart DATETIME NOT NULL DEFAULT GETDATE(),
+    smRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE UserList (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    ulNo NVARCHAR(50) NOT NULL UNIQUE,
+    ulEm NVARCHAR(50) NULL DEFAULT N'',
+    ulName NVARCHAR(100) NULL DEFAULT N'',
+    ulPwd NVARCHAR(100) NULL DEFAULT N'',
+    ulAccess NVARCHAR(50) NULL DEFAULT N'',
+    ulState NVARCHAR(50) NULL DEFAULT N'',
+    ulAdd NVARCHAR(50) NULL DEFAULT N'',
+    ulModify NVARCHAR(50) NULL DEFAULT N'',
+    ulDel NVARCHAR(50) NULL DEFAULT N'',
+    ulQuery NVARCHAR(50) NULL DEFAULT N'',
+    ulImport NVARCHAR(50) NULL DEFAULT N'',
+    ulExport NVARCHAR(50) NULL DEFAULT N'',
+    ulPrint NVARCHAR(50) NULL DEFAULT N'',
+    ulCheck NVARCHAR(50) NULL DEFAULT N'',
+    ulBackCheck NVARCHAR(50) NULL DEFAULT N'',
+    ulCancellation NVARCHAR(50) NULL DEFAULT N'',
+    ulDate DATETIME NOT NULL DEFAULT GETDATE()
+)
+GO
+CREATE TABLE LoginLog (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    iiNO NVARCHAR(50) NULL DEFAULT N'',
+    iiUserNo NVARCHAR(50) NULL DEFAULT N'',
+    iiDate DATETIME NOT NULL DEFAULT GETDATE(),
+    iiClient NVARCHAR(50) NULL DEFAULT N''
+)
+GO
+CREATE TABLE MenuGroup (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    mgNo NVARCHAR(50) NOT NULL UNIQUE,
+    mgName NVARCHAR(100) NULL DEFAULT N'',
+    mgIcon NVARCHAR(50) NULL DEFAULT N'',
+    mgIconSize INT NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE MenuMaster (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    mmGroupNo NVARCHAR(50) NULL DEFAULT N'',
+    mmMenuNo NVARCHAR(50) NULL DEFAULT N'',
+    mmMenuName NVARCHAR(100) NULL DEFAULT N'',
+    mmFormName NVARCHAR(100) NULL DEFAULT N''
+)
+GO
+CREATE TABLE MenuDetail (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    mdUserNo NVARCHAR(50) NULL DEFAULT N'',
+    mdGroupNo NVARCHAR(50) NULL DEFAULT N'',
+    mdMenuNo NVARCHAR(50) NULL DEFAULT N'',
+    mdState INT NOT NULL DEFAULT 0
+)
+GO
+-- ===== 组织与员工 =====
+CREATE TABLE Department (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    dtNo NVARCHAR(50) NOT NULL UNIQUE,
+    dtName NVARCHAR(100) NULL DEFAULT N'',
+    dtChinese NVARCHAR(100) NULL DEFAULT N'',
+    dtSort INT NOT NULL DEFAULT 0,
+    dtRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Duty (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    duNo NVARCHAR(50) NOT NULL UNIQUE,
+    duName NVARCHAR(100) NULL DEFAULT N'',
+    duChinese NVARCHAR(100) NULL DEFAULT N'',
+    duSort INT NOT NULL DEFAULT 0,
+    duRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Post (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    ptNo NVARCHAR(50) NOT NULL UNIQUE,
+    ptName NVARCHAR(100) NULL DEFAULT N'',
+    ptChinese NVARCHAR(100) NULL DEFAULT N'',
+    ptSort INT NOT NULL DEFAULT 0,
+    ptRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Education (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    ecNo NVARCHAR(50) NOT NULL UNIQUE,
+    ecName NVARCHAR(100) NULL DEFAULT N'',
+    ecChinese NVARCHAR(100) NULL DEFAULT N'',
+    ecSort INT NOT NULL DEFAULT 0,
+    ecRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Employee (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    emNo NVARCHAR(50) NOT NULL UNIQUE,
+    emDtNo NVARCHAR(50) NULL DEFAULT N'',
+    emJobNumber NVARCHAR(50) NULL DEFAULT N'',
+    emName NVARCHAR(100) NULL DEFAULT N'',
+    emChinese NVARCHAR(100) NULL DEFAULT N'',
+    emGender NVARCHAR(50) NULL DEFAULT N'',
+    emEcNo NVARCHAR(50) NULL DEFAULT N'',
+    emPost NVARCHAR(50) NULL DEFAULT N'',
+    emPosition NVARCHAR(100) NULL DEFAULT N'',
+    emEntrtTime DATETIME NOT NULL DEFAULT '1900-01-01',
+    emState NVARCHAR(50) NULL DEFAULT N'',
+    emMobile NVARCHAR(50) NULL DEFAULT N'',
+    emTel NVARCHAR(50) NULL DEFAULT N'',
+    emEmail NVARCHAR(200) NULL DEFAULT N'',
+    emRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+-- ===== 行政区 =====
+CREATE TABLE State (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    stNo NVARCHAR(50) NOT NULL UNIQUE,
+    stName NVARCHAR(100) NULL DEFAULT N'',
+    stChinese NVARCHAR(100) NULL DEFAULT N'',
+    stSort INT NOT NULL DEFAULT 0,
+    stRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Provinces (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    proNo NVARCHAR(50) NOT NULL UNIQUE,
+    proName NVARCHAR(100) NULL DEFAULT N'',
+    proChinese NVARCHAR(100) NULL DEFAULT N'',
+    proSort INT NOT NULL DEFAULT 0,
+    proRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE City (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    ctProNo NVARCHAR(50) NULL DEFAULT N'',
+    ctNo NVARCHAR(50) NULL DEFAULT N'',
+    ctName NVARCHAR(100) NULL DEFAULT N'',
+    ctChinese NVARCHAR(100) NULL DEFAULT N'',
+    ctSort INT NOT NULL DEFAULT 0,
+    ctRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE CityRegin (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    crProNo NVARCHAR(50) NULL DEFAULT N'',
+    crCtNo NVARCHAR(50) NULL DEFAULT N'',
+    crNo NVARCHAR(50) NULL DEFAULT N'',
+    crName NVARCHAR(100) NULL DEFAULT N'',
+    crChinese NVARCHAR(100) NULL DEFAULT N'',
+    crSort INT NOT NULL DEFAULT 0,
+    crRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+-- ===== 供货商家/客户 =====
+CREATE TABLE SupplierProperty (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    spNo NVARCHAR(50) NOT NULL UNIQUE,
+    spName NVARCHAR(100) NULL DEFAULT N'',
+    spChinese NVARCHAR(100) NULL DEFAULT N'',
+    spSort INT NOT NULL DEFAULT 0,
+    spRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE SupplierMaster (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    smNO NVARCHAR(50) NOT NULL UNIQUE,
+    smProvince NVARCHAR(50) NULL DEFAULT N'',
+    smCity NVARCHAR(50) NULL DEFAULT N'',
+    smCityRegin NVARCHAR(50) NULL DEFAULT N'',
+    smName NVARCHAR(100) NULL DEFAULT N'',
+    smChinese NVARCHAR(100) NULL DEFAULT N'',
+    smAddr NVARCHAR(200) NULL DEFAULT N'',
+    smLAR NVARCHAR(50) NULL DEFAULT N'',
+    smContact NVARCHAR(100) NULL DEFAULT N'',
+    smTel NVARCHAR(50) NULL DEFAULT N'',
+    smMobile NVARCHAR(50) NULL DEFAULT N'',
+    smTaxNo NVARCHAR(50) NULL DEFAULT N'',
+    smRegiCapital DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smCreationDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    smNumberPeople INT NOT NULL DEFAULT 0,
+    smBank NVARCHAR(100) NULL DEFAULT N'',
+    smBankNumber NVARCHAR(100) NULL DEFAULT N'',
+    smProperties NVARCHAR(50) NULL DEFAULT N'',
+    smLicenseNumber NVARCHAR(50) NULL DEFAULT N'',
+    smBusinessScope NVARCHAR(500) NULL DEFAULT N'',
+    smDel NVARCHAR(50) NULL DEFAULT N'',
+    smRemark NVARCHAR(500) NULL DEFAULT N'',
+    smCategory NVARCHAR(50) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Contact (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    ctSmNo NVARCHAR(50) NULL DEFAULT N'',
+    ctNo NVARCHAR(50) NULL DEFAULT N'',
+    ctName NVARCHAR(100) NULL DEFAULT N'',
+    ctChinese NVARCHAR(100) NULL DEFAULT N'',
+    ctGender BIT NOT NULL DEFAULT 0,
+    ctTel NVARCHAR(50) NULL DEFAULT N'',
+    ctMobile NVARCHAR(50) NULL DEFAULT N'',
+    ctEmail NVARCHAR(200) NULL DEFAULT N'',
+    ctPosition NVARCHAR(100) NULL DEFAULT N'',
+    ctRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+-- ===== 仓库 =====
+CREATE TABLE WarehouseMaster (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    whNo NVARCHAR(50) NOT NULL UNIQUE,
+    whName NVARCHAR(100) NULL DEFAULT N'',
+    whChinese NVARCHAR(100) NULL DEFAULT N'',
+    whSort INT NOT NULL DEFAULT 0,
+    whRemark NVARCHAR(500) NULL DEFAULT N'',
+    whDefault NVARCHAR(50) NULL DEFAULT N'',
+    whActive NVARCHAR(50) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Location (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    lcWhNo NVARCHAR(50) NULL DEFAULT N'',
+    lcNo NVARCHAR(50) NULL DEFAULT N'',
+    lcName NVARCHAR(100) NULL DEFAULT N'',
+    lcChinese NVARCHAR(100) NULL DEFAULT N'',
+    lcRemark NVARCHAR(500) NULL DEFAULT N'',
+    lcSort INT NOT NULL DEFAULT 0
+)
+GO
+-- ===== 商品 =====
+CREATE TABLE GoodsUnit (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    duNo NVARCHAR(50) NOT NULL UNIQUE,
+    duName NVARCHAR(100) NULL DEFAULT N'',
+    duChinese NVARCHAR(100) NULL DEFAULT N'',
+    duSort INT NOT NULL DEFAULT 0,
+    duRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE GoodsClass (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    gcNo NVARCHAR(50) NOT NULL UNIQUE,
+    gcName NVARCHAR(100) NULL DEFAULT N'',
+    gcChinese NVARCHAR(100) NULL DEFAULT N'',
+    gcSort INT NOT NULL DEFAULT 0,
+    gcRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE GoodsSection (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    gsNo NVARCHAR(50) NOT NULL UNIQUE,
+    gsGcNo NVARCHAR(50) NULL DEFAULT N'',
+    gsName NVARCHAR(100) NULL DEFAULT N'',
+    gsChinese NVARCHAR(100) NULL DEFAULT N'',
+    gsSort INT NOT NULL DEFAULT 0,
+    gsRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE GoodsColor (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    gcNo NVARCHAR(50) NOT NULL UNIQUE,
+    gcName NVARCHAR(100) NULL DEFAULT N'',
+    gcChinese NVARCHAR(100) NULL DEFAULT N'',
+    gcSort INT NOT NULL DEFAULT 0,
+    gcRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE GoodsBrand (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    gbNo NVARCHAR(50) NOT NULL UNIQUE,
+    gbName NVARCHAR(100) NULL DEFAULT N'',
+    gbChinese NVARCHAR(100) NULL DEFAULT N'',
+    gbSort INT NOT NULL DEFAULT 0,
+    gbRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE GoodsProperty (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    ppNo NVARCHAR(50) NOT NULL UNIQUE,
+    ppName NVARCHAR(100) NULL DEFAULT N'',
+    ppChinese NVARCHAR(100) NULL DEFAULT N'',
+    ppSort INT NOT NULL DEFAULT 0,
+    ppRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE GoodsCategory (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    gcNO NVARCHAR(50) NOT NULL UNIQUE,
+    gcName NVARCHAR(100) NULL DEFAULT N'',
+    gcChinese NVARCHAR(100) NULL DEFAULT N'',
+    gcSort INT NOT NULL DEFAULT 0,
+    gcRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE GoodsState (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    gsNo NVARCHAR(50) NOT NULL UNIQUE,
+    gsName NVARCHAR(100) NULL DEFAULT N'',
+    gsChinese NVARCHAR(100) NULL DEFAULT N'',
+    gsSort INT NOT NULL DEFAULT 0,
+    gsRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE GoodsLevel (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    glNo NVARCHAR(50) NOT NULL UNIQUE,
+    glName NVARCHAR(100) NULL DEFAULT N'',
+    glChinese NVARCHAR(100) NULL DEFAULT N'',
+    glSort INT NOT NULL DEFAULT 0,
+    glRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE CommissionType (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    ctNo NVARCHAR(50) NOT NULL UNIQUE,
+    ctName NVARCHAR(100) NULL DEFAULT N'',
+    ctChinese NVARCHAR(100) NULL DEFAULT N'',
+    ctSort INT NOT NULL DEFAULT 0,
+    ctRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE GoodsMaster (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    gmNo NVARCHAR(50) NOT NULL UNIQUE,
+    gmBarcode NVARCHAR(50) NULL DEFAULT N'',
+    gmProperty NVARCHAR(50) NULL DEFAULT N'',
+    gmItemNo NVARCHAR(50) NULL DEFAULT N'',
+    gmUnit NVARCHAR(50) NULL DEFAULT N'',
+    gmClass NVARCHAR(50) NULL DEFAULT N'',
+    gmSection NVARCHAR(50) NULL DEFAULT N'',
+    gmName NVARCHAR(100) NULL DEFAULT N'',
+    gmChinese NVARCHAR(100) NULL DEFAULT N'',
+    gmModel NVARCHAR(100) NULL DEFAULT N'',
+    gmColor NVARCHAR(50) NULL DEFAULT N'',
+    gmBrand NVARCHAR(50) NULL DEFAULT N'',
+    gmRetailDiscount DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmPurhasePrice DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmPrice DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmMemberPrice DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmWholesale DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmLowest DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmLowestDiscount DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmIntegral DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmInventoryLower DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmCommissionType NVARCHAR(50) NULL DEFAULT N'',
+    gmCommission DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmOrigin NVARCHAR(50) NULL DEFAULT N'',
+    gmLevel NVARCHAR(50) NULL DEFAULT N'',
+    gmStock DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmLimitQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmState NVARCHAR(50) NULL DEFAULT N'',
+    gmSupplier NVARCHAR(50) NULL DEFAULT N'',
+    gmCategory NVARCHAR(50) NULL DEFAULT N'',
+    gmBreak NVARCHAR(50) NULL DEFAULT N'',
+    gmAssociated NVARCHAR(50) NULL DEFAULT N'',
+    gmBreakQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    gmOperator NVARCHAR(50) NULL DEFAULT N'',
+    gmAddDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    gmModifyDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    gmCheckDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    gmRemark NVARCHAR(500) NULL DEFAULT N'',
+    gmDel NVARCHAR(50) NULL DEFAULT N''
+)
+GO
+CREATE TABLE GoodsPhoto (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    gpGmNo NVARCHAR(50) NULL DEFAULT N'',
+    gpNo NVARCHAR(50) NULL DEFAULT N'',
+    gpName NVARCHAR(100) NULL DEFAULT N'',
+    gpPath NVARCHAR(200) NULL DEFAULT N'',
+    gpSuffix NVARCHAR(50) NULL DEFAULT N'',
+    gpSize NVARCHAR(50) NULL DEFAULT N'',
+    pgSort INT NOT NULL DEFAULT 0,
+    pgRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE GoodsInvertory (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    giNo NVARCHAR(50) NULL DEFAULT N'',
+    giWarehouse NVARCHAR(50) NULL DEFAULT N'',
+    giLocation NVARCHAR(50) NULL DEFAULT N'',
+    giGmNo NVARCHAR(50) NULL DEFAULT N'',
+    giName NVARCHAR(100) NULL DEFAULT N'',
+    giModel NVARCHAR(100) NULL DEFAULT N'',
+    giStock DECIMAL(18,2) NOT NULL DEFAULT 0,
+    giPrice DECIMAL(18,4) NOT NULL DEFAULT 0,
+    giTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    giRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+-- ===== 采购 =====
+CREATE TABLE ProcurementMster (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    pmNo NVARCHAR(50) NOT NULL UNIQUE,
+    pmCategory NVARCHAR(50) NULL DEFAULT N'',
+    pmContract NVARCHAR(50) NULL DEFAULT N'',
+    pmRecervedDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    pmSuppierl NVARCHAR(50) NULL DEFAULT N'',
+    pmPurchaseDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    pmQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pmMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pmPayMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pmDebt DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pmInvoiceAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pmUninvoicedAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pmReturnQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pmReturnMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pmHandler NVARCHAR(50) NULL DEFAULT N'',
+    pmOperator NVARCHAR(50) NULL DEFAULT N'',
+    pmOperDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    pmStoreman NVARCHAR(50) NULL DEFAULT N'',
+    pmDepartment NVARCHAR(50) NULL DEFAULT N'',
+    pmInspector NVARCHAR(50) NULL DEFAULT N'',
+    pmSalesman NVARCHAR(50) NULL DEFAULT N'',
+    pmOriginator NVARCHAR(50) NULL DEFAULT N'',
+    pmReview NVARCHAR(50) NULL DEFAULT N'',
+    pmReviewDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    pmAudting NVARCHAR(50) NULL DEFAULT N'',
+    pmDel NVARCHAR(50) NULL DEFAULT N'',
+    pmRemark NVARCHAR(500) NULL DEFAULT N'',
+    pmRelevance NVARCHAR(50) NULL DEFAULT N'',
+    pmAddition NVARCHAR(500) NULL DEFAULT N'',
+    pmState NVARCHAR(50) NULL DEFAULT N'',
+    pmStateDescribe NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE ProcurementDetail (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    pdPmNo NVARCHAR(50) NULL DEFAULT N'',
+    pdNo NVARCHAR(50) NULL DEFAULT N'',
+    pdWarehouse NVARCHAR(50) NULL DEFAULT N'',
+    pdLocation NVARCHAR(50) NULL DEFAULT N'',
+    pdGmNo NVARCHAR(50) NULL DEFAULT N'',
+    pdBarcode NVARCHAR(50) NULL DEFAULT N'',
+    pdName NVARCHAR(100) NULL DEFAULT N'',
+    pdModel NVARCHAR(100) NULL DEFAULT N'',
+    pdMonovalent DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pdQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pdUnit NVARCHAR(50) NULL DEFAULT N'',
+    pdAmountMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pdTaxRate DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pdTRMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pdTRTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pdStock DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdPdNo NVARCHAR(50) NULL DEFAULT N'',
+    sdExpration DATETIME NOT NULL DEFAULT '1900-01-01',
+    pdBatch NVARCHAR(50) NULL DEFAULT N'',
+    pdRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+-- ===== 销售 =====
+CREATE TABLE DeliverMstr (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    dmNo NVARCHAR(50) NOT NULL UNIQUE,
+    dmCategory NVARCHAR(50) NULL DEFAULT N'',
+    dmClient NVARCHAR(50) NULL DEFAULT N'',
+    dmDeliverDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    dmQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    dmMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    dmReturnMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    dmUnpaidMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    dmInvoiceAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+    dmUninvoicedAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+    dmRefund DECIMAL(18,2) NOT NULL DEFAULT 0,
+    dmRemark NVARCHAR(500) NULL DEFAULT N'',
+    dmHandler NVARCHAR(50) NULL DEFAULT N'',
+    dmOperator NVARCHAR(50) NULL DEFAULT N'',
+    dmStoreman NVARCHAR(50) NULL DEFAULT N'',
+    dmDepartment NVARCHAR(50) NULL DEFAULT N'',
+    dmInspector NVARCHAR(50) NULL DEFAULT N'',
+    dmOriginator NVARCHAR(50) NULL DEFAULT N'',
+    dmDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    dmAudit NVARCHAR(50) NULL DEFAULT N'',
+    dmDel NVARCHAR(50) NULL DEFAULT N'',
+    dmTransport NVARCHAR(100) NULL DEFAULT N'',
+    dmAddr NVARCHAR(200) NULL DEFAULT N'',
+    dmContact NVARCHAR(100) NULL DEFAULT N'',
+    dmTel NVARCHAR(50) NULL DEFAULT N'',
+    dmRelevance NVARCHAR(50) NULL DEFAULT N'',
+    dmAddition NVARCHAR(500) NULL DEFAULT N'',
+    dmState NVARCHAR(50) NULL DEFAULT N'',
+    dmStateDescribe NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE DeliverDetail (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    ddDmNo NVARCHAR(50) NULL DEFAULT N'',
+    ddNo NVARCHAR(50) NULL DEFAULT N'',
+    ddWarehouse NVARCHAR(50) NULL DEFAULT N'',
+    ddLocation NVARCHAR(50) NULL DEFAULT N'',
+    ddGmNo NVARCHAR(50) NULL DEFAULT N'',
+    ddBarcode NVARCHAR(50) NULL DEFAULT N'',
+    ddName NVARCHAR(100) NULL DEFAULT N'',
+    ddModel NVARCHAR(100) NULL DEFAULT N'',
+    ddUnit NVARCHAR(50) NULL DEFAULT N'',
+    ddQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    ddMonovalent DECIMAL(18,4) NOT NULL DEFAULT 0,
+    ddPrice DECIMAL(18,2) NOT NULL DEFAULT 0,
+    ddDiscount DECIMAL(18,2) NOT NULL DEFAULT 0,
+    ddDiscountPrice DECIMAL(18,2) NOT NULL DEFAULT 0,
+    ddAmountMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    ddBatch NVARCHAR(50) NULL DEFAULT N'',
+    ddRemark NVARCHAR(500) NULL DEFAULT N'',
+    ddStock DECIMAL(18,2) NOT NULL DEFAULT 0,
+    ddOrderNo NVARCHAR(50) NULL DEFAULT N''
+)
+GO
+-- ===== 库存单据 =====
+CREATE TABLE AllotMaster (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    amCategory NVARCHAR(50) NULL DEFAULT N'',
+    amNo NVARCHAR(50) NOT NULL UNIQUE,
+    amWarehouseOut NVARCHAR(50) NULL DEFAULT N'',
+    amWarehouseIn NVARCHAR(50) NULL DEFAULT N'',
+    amDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    amQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    amMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    amHandler NVARCHAR(50) NULL DEFAULT N'',
+    amAudit NVARCHAR(50) NULL DEFAULT N'',
+    amDel NVARCHAR(50) NULL DEFAULT N'',
+    amOperator NVARCHAR(50) NULL DEFAULT N'',
+    amOperDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    amRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE AllotDetail (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    adAmNo NVARCHAR(50) NULL DEFAULT N'',
+    adNo NVARCHAR(50) NULL DEFAULT N'',
+    adWarehouseOut NVARCHAR(50) NULL DEFAULT N'',
+    adWarehouseIn NVARCHAR(50) NULL DEFAULT N'',
+    adGmNo NVARCHAR(50) NULL DEFAULT N'',
+    adBarcode NVARCHAR(50) NULL DEFAULT N'',
+    adItemNo NVARCHAR(50) NULL DEFAULT N'',
+    adBatch NVARCHAR(50) NULL DEFAULT N'',
+    adName NVARCHAR(100) NULL DEFAULT N'',
+    adModel NVARCHAR(100) NULL DEFAULT N'',
+    adUnit NVARCHAR(50) NULL DEFAULT N'',
+    adStock DECIMAL(18,2) NOT NULL DEFAULT 0,
+    adMonovalent DECIMAL(18,4) NOT NULL DEFAULT 0,
+    adQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    adMonoTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    adRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE BreakageMaster (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    bmCategory NVARCHAR(50) NULL DEFAULT N'',
+    bmNo NVARCHAR(50) NOT NULL UNIQUE,
+    bmDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    bmWarehouse NVARCHAR(50) NULL DEFAULT N'',
+    bmQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    bmMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    bmHandler NVARCHAR(50) NULL DEFAULT N'',
+    bmAudit NVARCHAR(50) NULL DEFAULT N'',
+    bmDel NVARCHAR(50) NULL DEFAULT N'',
+    bmOperator NVARCHAR(50) NULL DEFAULT N'',
+    bmOperDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    bmRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE BreakageDetail (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    bdNo NVARCHAR(50) NULL DEFAULT N'',
+    bdBmNo NVARCHAR(50) NULL DEFAULT N'',
+    bdWarehouse NVARCHAR(50) NULL DEFAULT N'',
+    bdBarcode NVARCHAR(50) NULL DEFAULT N'',
+    bdGmNo NVARCHAR(50) NULL DEFAULT N'',
+    bdItemNo NVARCHAR(50) NULL DEFAULT N'',
+    bdBatch NVARCHAR(50) NULL DEFAULT N'',
+    bdName NVARCHAR(100) NULL DEFAULT N'',
+    bdModel NVARCHAR(100) NULL DEFAULT N'',
+    bdUnit NVARCHAR(50) NULL DEFAULT N'',
+    bdMonovalent DECIMAL(18,4) NOT NULL DEFAULT 0,
+    bdQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    bdMonoTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    bdRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE StockingMaster (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    smCategory NVARCHAR(50) NULL DEFAULT N'',
+    smNo NVARCHAR(50) NOT NULL UNIQUE,
+    smStockingDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    smWarehouse NVARCHAR(50) NULL DEFAULT N'',
+    smQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smHandler NVARCHAR(50) NULL DEFAULT N'',
+    smAudit NVARCHAR(50) NULL DEFAULT N'',
+    smDel NVARCHAR(50) NULL DEFAULT N'',
+    smOperator NVARCHAR(50) NULL DEFAULT N'',
+    smDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    smRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE StockingDetail (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    sdNo NVARCHAR(50) NULL DEFAULT N'',
+    sdSmNo NVARCHAR(50) NULL DEFAULT N'',
+    sdWarehouse NVARCHAR(50) NULL DEFAULT N'',
+    sdGmNo NVARCHAR(50) NULL DEFAULT N'',
+    sdBarcode NVARCHAR(50) NULL DEFAULT N'',
+    sdItemNo NVARCHAR(50) NULL DEFAULT N'',
+    sdBatch NVARCHAR(50) NULL DEFAULT N'',
+    sdName NVARCHAR(100) NULL DEFAULT N'',
+    sdModel NVARCHAR(100) NULL DEFAULT N'',
+    sdUnit NVARCHAR(50) NULL DEFAULT N'',
+    sdMonovalent DECIMAL(18,4) NOT NULL DEFAULT 0,
+    sdPrice DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdMonoTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdSaleTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdStock DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdProfitLoss DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdMonoPL DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdPricePL DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdremark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+-- ===== 财务 =====
+CREATE TABLE Invoice (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    ivNo NVARCHAR(50) NOT NULL UNIQUE,
+    ivName NVARCHAR(100) NULL DEFAULT N'',
+    ivChinese NVARCHAR(100) NULL DEFAULT N'',
+    ivSort INT NOT NULL DEFAULT 0,
+    ivRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE InvoiceMaster (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    imNo NVARCHAR(50) NOT NULL UNIQUE,
+    imCategory NVARCHAR(50) NULL DEFAULT N'',
+    imCustomer NVARCHAR(50) NULL DEFAULT N'',
+    imDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    imType NVARCHAR(50) NULL DEFAULT N'',
+    imNumber NVARCHAR(50) NULL DEFAULT N'',
+    imMoneyTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    imUninvoiced DECIMAL(18,2) NOT NULL DEFAULT 0,
+    imMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    imHandler NVARCHAR(50) NULL DEFAULT N'',
+    imOperator NVARCHAR(50) NULL DEFAULT N'',
+    imOperatorDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    imAudit NVARCHAR(50) NULL DEFAULT N'',
+    imDel NVARCHAR(50) NULL DEFAULT N'',
+    imRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE InvoiceDetail (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    idNo NVARCHAR(50) NULL DEFAULT N'',
+    idImNo NVARCHAR(50) NULL DEFAULT N'',
+    idOrder NVARCHAR(50) NULL DEFAULT N'',
+    idNumber NVARCHAR(50) NULL DEFAULT N'',
+    idMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    idRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Account (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    acNo NVARCHAR(50) NOT NULL UNIQUE,
+    acName NVARCHAR(100) NULL DEFAULT N'',
+    acChinese NVARCHAR(100) NULL DEFAULT N'',
+    acMoneyTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    acBalance DECIMAL(18,2) NOT NULL DEFAULT 0,
+    acSort INT NOT NULL DEFAULT 0,
+    acRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE PaymentMaster (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    pmNo NVARCHAR(50) NOT NULL UNIQUE,
+    pmCategory NVARCHAR(50) NULL DEFAULT N'',
+    pmPmNo NVARCHAR(50) NULL DEFAULT N'',
+    pmAccount NVARCHAR(50) NULL DEFAULT N'',
+    pmDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    pmSmno NVARCHAR(50) NULL DEFAULT N'',
+    pmBank NVARCHAR(100) NULL DEFAULT N'',
+    pmBankAccount NVARCHAR(100) NULL DEFAULT N'',
+    pmPayables DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pmMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pmUnpaid DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pmHandler NVARCHAR(50) NULL DEFAULT N'',
+    pmOperator NVARCHAR(50) NULL DEFAULT N'',
+    pmOperatorDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    pmAudit NVARCHAR(50) NULL DEFAULT N'',
+    pmDel NVARCHAR(50) NULL DEFAULT N'',
+    pmRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE PaymentDetail (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    pdNo NVARCHAR(50) NULL DEFAULT N'',
+    pdPmNo NVARCHAR(50) NULL DEFAULT N'',
+    pdOrder NVARCHAR(50) NULL DEFAULT N'',
+    pdMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pdRemark NVARCHAR(500) NULL DEFAULT N'',
+    pdCategory NVARCHAR(50) NULL DEFAULT N'',
+    pdDue DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pdPaid DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pdUnpaid DECIMAL(18,2) NOT NULL DEFAULT 0
+)
+GO
+-- ===== POS 与会员 =====
+CREATE TABLE PayCategory (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    pcNo NVARCHAR(50) NOT NULL UNIQUE,
+    pcName NVARCHAR(100) NULL DEFAULT N'',
+    pcChinese NVARCHAR(100) NULL DEFAULT N'',
+    pcSort INT NOT NULL DEFAULT 0,
+    pcRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Passport (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    ppNo NVARCHAR(50) NOT NULL UNIQUE,
+    ppName NVARCHAR(100) NULL DEFAULT N'',
+    ppChinese NVARCHAR(100) NULL DEFAULT N'',
+    ppSort INT NOT NULL DEFAULT 0,
+    ppRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE MemberCategory (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    mcNo NVARCHAR(50) NOT NULL UNIQUE,
+    mcName NVARCHAR(100) NULL DEFAULT N'',
+    mcChinese NVARCHAR(100) NULL DEFAULT N'',
+    mcSort INT NOT NULL DEFAULT 0,
+    mcRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE MemberGrade (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    mgNo NVARCHAR(50) NOT NULL UNIQUE,
+    mdName NVARCHAR(100) NULL DEFAULT N'',
+    mdChinese NVARCHAR(100) NULL DEFAULT N'',
+    mdSort INT NOT NULL DEFAULT 0,
+    mdRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Member (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    mbNo NVARCHAR(50) NOT NULL UNIQUE,
+    mbCard NVARCHAR(50) NULL DEFAULT N'',
+    mbName NVARCHAR(100) NULL DEFAULT N'',
+    mbGender NVARCHAR(50) NULL DEFAULT N'',
+    mbHeight NVARCHAR(50) NULL DEFAULT N'',
+    mbWeight NVARCHAR(50) NULL DEFAULT N'',
+    mbBlood NVARCHAR(50) NULL DEFAULT N'',
+    mbEducation NVARCHAR(50) NULL DEFAULT N'',
+    mbBirthday NVARCHAR(50) NULL DEFAULT N'',
+    mbCompany NVARCHAR(100) NULL DEFAULT N'',
+    mbPosition NVARCHAR(100) NULL DEFAULT N'',
+    mbAddr NVARCHAR(200) NULL DEFAULT N'',
+    mbType NVARCHAR(50) NULL DEFAULT N'',
+    mbGrade NVARCHAR(50) NULL DEFAULT N'',
+    mbMobile NVARCHAR(50) NULL DEFAULT N'',
+    mbEmail NVARCHAR(200) NULL DEFAULT N'',
+    mbCertificate NVARCHAR(50) NULL DEFAULT N'',
+    mbIDNumber NVARCHAR(50) NULL DEFAULT N'',
+    mbSms NVARCHAR(50) NULL DEFAULT N'',
+    mbIsIntegral NVARCHAR(50) NULL DEFAULT N'',
+    mbPassword NVARCHAR(100) NULL DEFAULT N'',
+    mbConfirmPwd NVARCHAR(100) NULL DEFAULT N'',
+    mbStored NVARCHAR(50) NULL DEFAULT N'',
+    mbNumber NVARCHAR(50) NULL DEFAULT N'',
+    mbMoney NVARCHAR(50) NULL DEFAULT N'',
+    mbRemaining NVARCHAR(50) NULL DEFAULT N'',
+    mbIntegral NVARCHAR(50) NULL DEFAULT N'',
+    mbState NVARCHAR(50) NULL DEFAULT N'',
+    mbExpire NVARCHAR(50) NULL DEFAULT N'',
+    mbStart NVARCHAR(50) NULL DEFAULT N'',
+    smReferrer NVARCHAR(50) NULL DEFAULT N'',
+    smRemark NVARCHAR(500) NULL DEFAULT N'',
+    smDel NVARCHAR(50) NULL DEFAULT N'',
+    smStandby01 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby02 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby03 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby04 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby05 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby06 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby07 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby08 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby09 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby10 NVARCHAR(50) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Stored (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    stMbNo NVARCHAR(50) NULL DEFAULT N'',
+    stNo NVARCHAR(50) NULL DEFAULT N'',
+    stCategory NVARCHAR(50) NULL DEFAULT N'',
+    stMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    stGrantMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    stGrantIntegral DECIMAL(18,2) NOT NULL DEFAULT 0,
+    stMoneyTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    stPayType NVARCHAR(50) NULL DEFAULT N'',
+    stDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    stRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+CREATE TABLE SalesMstr (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    smNo NVARCHAR(50) NOT NULL UNIQUE,
+    smDayNo NVARCHAR(50) NULL DEFAULT N'',
+    smSettelment NVARCHAR(50) NULL DEFAULT N'',
+    smCategory NVARCHAR(50) NULL DEFAULT N'',
+    smDatetime DATETIME NOT NULL DEFAULT '1900-01-01',
+    smMbNo NVARCHAR(50) NULL DEFAULT N'',
+    smSalesAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smDiscountAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smReceivable DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smChange DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smZero DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smAmountReceived DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smIntegral DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smSumMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smProfit DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    smPayment NVARCHAR(50) NULL DEFAULT N'',
+    smSalesman NVARCHAR(50) NULL DEFAULT N'',
+    smClient NVARCHAR(50) NULL DEFAULT N'',
+    smOperation NVARCHAR(50) NULL DEFAULT N'',
+    smAudit BIT NOT NULL DEFAULT 0,
+    smWarehousing BIT NOT NULL DEFAULT 0,
+    smDel BIT NOT NULL DEFAULT 0,
+    smRemark NVARCHAR(500) NULL DEFAULT N'',
+    smStandby01 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby02 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby03 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby04 NVARCHAR(50) NULL DEFAULT N'',
+    smStandby05 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smStandby06 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smStandby07 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    smStandby08 DATETIME NOT NULL DEFAULT '1900-01-01',
+    smStandby09 BIT NOT NULL DEFAULT 0,
+    smStandby10 NVARCHAR(50) NULL DEFAULT N''
+)
+GO
+CREATE TABLE SalesDetail (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    sdSmNo NVARCHAR(50) NULL DEFAULT N'',
+    sdNo NVARCHAR(50) NULL DEFAULT N'',
+    sdWarehouse NVARCHAR(50) NULL DEFAULT N'',
+    sdGmNo NVARCHAR(50) NULL DEFAULT N'',
+    sdName NVARCHAR(100) NULL DEFAULT N'',
+    sdModel NVARCHAR(100) NULL DEFAULT N'',
+    sdRetailPrice DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdTransactionPrice DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdUnit NVARCHAR(50) NULL DEFAULT N'',
+    sdQuantity DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdDiscount DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdPreferential DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdPreferentialTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdTotalSales DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdStock DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdAveragePrice DECIMAL(18,4) NOT NULL DEFAULT 0,
+    sdCostPrice DECIMAL(18,4) NOT NULL DEFAULT 0,
+    sdRetailPriceTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdPurchase DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdIntegral DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdIntegralTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdProfit DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdPdNo NVARCHAR(50) NULL DEFAULT N'',
+    sdExpration DATETIME NOT NULL DEFAULT '1900-01-01',
+    sdBatch NVARCHAR(50) NULL DEFAULT N'',
+    sdAverage DECIMAL(18,4) NOT NULL DEFAULT 0,
+    sdAverageTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdRemark NVARCHAR(500) NULL DEFAULT N'',
+    sdstandby01 NVARCHAR(50) NULL DEFAULT N'',
+    sdstandby02 NVARCHAR(50) NULL DEFAULT N'',
+    sdstandby03 NVARCHAR(50) NULL DEFAULT N'',
+    sdstandby04 NVARCHAR(50) NULL DEFAULT N'',
+    sdstandby05 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdstandby06 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdstandby07 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    sdstandby08 DATETIME NOT NULL DEFAULT '1900-01-01',
+    sdstandby09 BIT NOT NULL DEFAULT 0,
+    sdstandby10 NVARCHAR(50) NULL DEFAULT N''
+)
+GO
+CREATE TABLE Receive (
+    id INT IDENTITY(1,1) PRIMARY KEY,
+    rcSmNo NVARCHAR(50) NULL DEFAULT N'',
+    rcNo NVARCHAR(50) NULL DEFAULT N'',
+    acNo NVARCHAR(50) NULL DEFAULT N'',
+    rcAccount NVARCHAR(50) NULL DEFAULT N'',
+    rcCategory NVARCHAR(50) NULL DEFAULT N'',
+    rcMoney DECIMAL(18,2) NOT NULL DEFAULT 0,
+    rcMbNo NVARCHAR(50) NULL DEFAULT N'',
+    rcDate DATETIME NOT NULL DEFAULT '1900-01-01',
+    reRemark NVARCHAR(500) NULL DEFAULT N''
+)
+GO
+-- ===== 初始数据 =====
+-- 系统参数: FMain 读 smNo='0000'; smLogin=0 表示首次启动 (试用计数), smRegister 为空 = 未注册
+INSERT INTO SystemMaster (smNo, smName, smAddr, smTel, smLogin, smRegister, smRemark) VALUES (N'0000', N'示例商行', N'', N'', 0, N'', N'')
+GO
+INSERT INTO Department (dtNo, dtName, dtChinese, dtSort, dtRemark) VALUES (N'0001', N'管理部', N'GLB', 1, N'')
+GO
+INSERT INTO Duty (duNo, duName, duChinese, duSort, duRemark) VALUES (N'0001', N'经理', N'JL', 1, N'')
+GO
+INSERT INTO Post (ptNo, ptName, ptChinese, ptSort, ptRemark) VALUES (N'0001', N'管理', N'GL', 1, N'')
+GO
+INSERT INTO Education (ecNo, ecName, ecChinese, ecSort, ecRemark) VALUES (N'0001', N'本科', N'BK', 1, N'')
+GO
+-- 员工: '0000000' 为占位行 (各经办人下拉框以 emNo<>'0000000' 排除); '0000001' 为管理员
+INSERT INTO Employee (emNo, emDtNo, emJobNumber, emName, emChinese, emGender, emEcNo, emPost, emPosition, emState, emMobile, emTel, emEmail, emRemark) VALUES (N'0000000', N'0001', N'0000000', N'无', N'W', N'', N'0001', N'0001', N'0001', N'1', N'', N'', N'', N'占位')
+GO
+INSERT INTO Employee (emNo, emDtNo, emJobNumber, emName, emChinese, emGender, emEcNo, emPost, emPosition, emState, emMobile, emTel, emEmail, emRemark) VALUES (N'0000001', N'0001', N'0000001', N'管理员', N'GLY', N'', N'0001', N'0001', N'0001', N'1', N'', N'', N'', N'')
+GO
+-- 管理员登录: 用户名 admin, 密码 admin (ulPwd = MD5Helper.MD5("admin"), 大写32位十六进制, 无盐)
+-- ulAccess '2' = 可访问所有模块及权限管理; ulState '1' = 在职
+INSERT INTO UserList (ulNo, ulEm, ulName, ulPwd, ulAccess, ulState, ulAdd, ulModify, ulDel, ulQuery, ulImport, ulExport, ulPrint, ulCheck, ulBackCheck, ulCancellation) VALUES (N'0001', N'0000001', N'admin', N'21232F297A57A5A743894A0E4A801FC3', N'2', N'1', N'1', N'1', N'1', N'1', N'1', N'1', N'1', N'1', N'1', N'1')
+GO
+-- 菜单组: mgNo/mgIcon/mgIconSize 须为数字 (FMain int.Parse); mgIcon 为 SunnyUI 字体图标代码
+-- 生产/委外 两组的页面不属于本程序, 不建菜单
+INSERT INTO MenuGroup (mgNo, mgName, mgIcon, mgIconSize) VALUES (N'1', N'采购', N'61562', 24)
+GO
+INSERT INTO MenuGroup (mgNo, mgName, mgIcon, mgIconSize) VALUES (N'2', N'销售', N'61649', 24)
+GO
+INSERT INTO MenuGroup (mgNo, mgName, mgIcon, mgIconSize) VALUES (N'3', N'商品', N'61874', 24)
+GO
+INSERT INTO MenuGroup (mgNo, mgName, mgIcon, mgIconSize) VALUES (N'4', N'仓库', N'61831', 24)
+GO
+INSERT INTO MenuGroup (mgNo, mgName, mgIcon, mgIconSize) VALUES (N'5', N'POS', N'61597', 24)
+GO
+INSERT INTO MenuGroup (mgNo, mgName, mgIcon, mgIconSize) VALUES (N'6', N'财务', N'61783', 24)
+GO
+INSERT INTO MenuGroup (mgNo, mgName, mgIcon, mgIconSize) VALUES (N'7', N'报表', N'61568', 24)
+GO
+INSERT INTO MenuGroup (mgNo, mgName, mgIcon, mgIconSize) VALUES (N'8', N'基础信息', N'61573', 24)
+GO
+-- 菜单: mmFormName = FMain.cs 中 switch 的键
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'1', N'101', N'采购申请', N'FProOrderList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'1', N'102', N'采购入库', N'FProcurementList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'1', N'103', N'采购退货', N'FReturnList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'2', N'201', N'销售订单', N'FDeliOrderList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'2', N'202', N'销售出库', N'FDeliverList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'2', N'203', N'销售退货', N'FSalesReturnList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'3', N'301', N'商品', N'FGoodsList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'4', N'401', N'库存', N'FInvertoryList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'4', N'402', N'库存调拨', N'FAlloList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'4', N'403', N'库存盘点', N'FStockingList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'4', N'404', N'报损报溢', N'FBreakageList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'5', N'501', N'POS', N'FPos')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'6', N'601', N'采购付款', N'FPaymentList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'6', N'602', N'销售收款', N'FDeliverPayList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'6', N'603', N'采购发票', N'FProInvoiceList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'6', N'604', N'销售开票', N'FDeliInvoiceList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'7', N'701', N'应收', N'FRecevableReport')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'7', N'702', N'应付', N'FPayablesReport')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'7', N'703', N'采购统计表', N'FProGoodsDetail')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'7', N'704', N'销售统计表', N'DeliverDetail')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'8', N'801', N'基础数据', N'FBasic')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'8', N'802', N'供货商家', N'FSupplierList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'8', N'803', N'客户', N'FCustomerList')
+GO
+INSERT INTO MenuMaster (mmGroupNo, mmMenuNo, mmMenuName, mmFormName) VALUES (N'8', N'804', N'员工', N'FEmployeeList')
+GO
+-- 管理员 (mdUserNo = UserList.ulNo) 的菜单权限; FMain 只显示 mdState = 1 的行
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'1', N'101', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'1', N'102', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'1', N'103', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'2', N'201', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'2', N'202', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'2', N'203', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'3', N'301', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'4', N'401', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'4', N'402', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'4', N'403', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'4', N'404', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'5', N'501', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'6', N'601', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'6', N'602', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'6', N'603', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'6', N'604', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'7', N'701', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'7', N'702', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'7', N'703', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'7', N'704', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'8', N'801', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'8', N'802', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'8', N'803', 1)
+GO
+INSERT INTO MenuDetail (mdUserNo, mdGroupNo, mdMenuNo, mdState) VALUES (N'0001', N'8', N'804', 1)
+GO
+-- 行政区 (供货商家/客户列表 INNER JOIN Provinces/City/CityRegin)
+INSERT INTO Provinces (proNo, proName, proChinese, proSort, proRemark) VALUES (N'110000', N'北京市', N'BJS', 1, N'')
+GO
+INSERT INTO City (ctProNo, ctNo, ctName, ctChinese, ctSort, ctRemark) VALUES (N'110000', N'110100', N'北京市', N'BJS', 1, N'')
+GO
+INSERT INTO CityRegin (crProNo, crCtNo, crNo, crName, crChinese, crSort, crRemark) VALUES (N'110000', N'110100', N'110101', N'东城区', N'DCQ', 1, N'')
+GO
+INSERT INTO SupplierProperty (spNo, spName, spChinese, spSort, spRemark) VALUES (N'0001', N'经销商', N'JXS', 1, N'')
+GO
+-- 占位往来单位: 两列表以 smNo NOT IN (...) 排除, 但仍出现在单据的供货商/客户下拉框中
+-- '00000000000000000' = 零散供货商 (smCategory '0'), '00000000000000001' = 零售客户 (smCategory '1')
+INSERT INTO SupplierMaster (smNO, smProvince, smCity, smCityRegin, smName, smChinese, smAddr, smCategory, smDel, smRemark) VALUES (N'00000000000000000', N'110000', N'110100', N'110101', N'零散供货商', N'LSGHS', N'', N'0', N'0', N'系统占位')
+GO
+INSERT INTO SupplierMaster (smNO, smProvince, smCity, smCityRegin, smName, smChinese, smAddr, smCategory, smDel, smRemark) VALUES (N'00000000000000001', N'110000', N'110100', N'110101', N'零售客户', N'LSKH', N'', N'1', N'0', N'系统占位')
+GO
+-- 仓库: whActive '0' = 启用 (单据以 whActive=0 取默认仓库); 调拨需要两个仓库
+INSERT INTO WarehouseMaster (whNo, whName, whChinese, whSort, whRemark, whDefault, whActive) VALUES (N'0001', N'主仓库', N'ZCK', 1, N'', N'1', N'0')
+GO
+INSERT INTO WarehouseMaster (whNo, whName, whChinese, whSort, whRemark, whDefault, whActive) VALUES (N'0002', N'分仓库', N'FCK', 2, N'', N'0', N'0')
+GO
+-- 计量单位
+INSERT INTO GoodsUnit (duNo, duName, duChinese, duSort, duRemark) VALUES (N'0001', N'个', N'G', 1, N'')
+GO
+INSERT INTO GoodsUnit (duNo, duName, duChinese, duSort, duRemark) VALUES (N'0002', N'箱', N'X', 2, N'')
+GO
+INSERT INTO GoodsUnit (duNo, duName, duChinese, duSort, duRemark) VALUES (N'0003', N'件', N'J', 3, N'')
+GO
+-- 商品大类: '0000' 所有类别 = 未选大类 (FGoodsAddModify 不许以此保存, 也不许为其维护细类)
+INSERT INTO GoodsClass (gcNo, gcName, gcChinese, gcSort, gcRemark) VALUES (N'0000', N'所有类别', N'SYLB', 0, N'')
+GO
+INSERT INTO GoodsClass (gcNo, gcName, gcChinese, gcSort, gcRemark) VALUES (N'0001', N'默认类别', N'MRLB', 1, N'')
+GO
+INSERT INTO GoodsSection (gsNo, gsGcNo, gsName, gsChinese, gsSort, gsRemark) VALUES (N'0001', N'0001', N'默认细类', N'MRXL', 1, N'')
+GO
+INSERT INTO GoodsColor (gcNo, gcName, gcChinese, gcSort, gcRemark) VALUES (N'0001', N'无', N'W', 1, N'')
+GO
+INSERT INTO GoodsBrand (gbNo, gbName, gbChinese, gbSort, gbRemark) VALUES (N'0001', N'无品牌', N'WPP', 1, N'')
+GO
+INSERT INTO GoodsProperty (ppNo, ppName, ppChinese, ppSort, ppRemark) VALUES (N'0001', N'普通商品', N'PTSP', 1, N'')
+GO
+INSERT INTO GoodsCategory (gcNO, gcName, gcChinese, gcSort, gcRemark) VALUES (N'0001', N'普通', N'PT', 1, N'')
+GO
+INSERT INTO GoodsState (gsNo, gsName, gsChinese, gsSort, gsRemark) VALUES (N'0001', N'正常', N'ZC', 1, N'')
+GO
+INSERT INTO GoodsLevel (glNo, glName, glChinese, glSort, glRemark) VALUES (N'0001', N'合格品', N'HGP', 1, N'')
+GO
+INSERT INTO CommissionType (ctNo, ctName, ctChinese, ctSort, ctRemark) VALUES (N'0001', N'不提成', N'BTC', 1, N'')
+GO
+-- 发票类型
+INSERT INTO Invoice (ivNo, ivName, ivChinese, ivSort, ivRemark) VALUES (N'0001', N'增值税普通发票', N'ZZSPTFP', 1, N'')
+GO
+INSERT INTO Invoice (ivNo, ivName, ivChinese, ivSort, ivRemark) VALUES (N'0002', N'增值税专用发票', N'ZZSZYFP', 2, N'')
+GO
+-- 资金账户 (采购付款审核时扣减 acMoneyTotal/acBalance)
+INSERT INTO Account (acNo, acName, acChinese, acMoneyTotal, acBalance, acSort, acRemark) VALUES (N'0001', N'现金', N'XJ', 0, 0, 1, N'')
+GO
+-- 付款类别 (POS)
+INSERT INTO PayCategory (pcNo, pcName, pcChinese, pcSort, pcRemark) VALUES (N'0001', N'现金', N'XJ', 1, N'')
+GO
+INSERT INTO PayCategory (pcNo, pcName, pcChinese, pcSort, pcRemark) VALUES (N'0002', N'银行卡', N'YHK', 2, N'')
+GO
+INSERT INTO PayCategory (pcNo, pcName, pcChinese, pcSort, pcRemark) VALUES (N'0003', N'微信', N'WX', 3, N'')
+GO
+INSERT INTO PayCategory (pcNo, pcName, pcChinese, pcSort, pcRemark) VALUES (N'0004', N'支付宝', N'ZFB', 4, N'')
+GO

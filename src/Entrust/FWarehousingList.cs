@@ -1,0 +1,9 @@
+using Sunny.UI;
+
+namespace IxsaRen.Entrust
+{
+    // FMain 菜单中只有名称的页面，本程序没有该模块
+    public class FWarehousingList : UIPage
+    {
+    }
+}
