@@ -1,0 +1,254 @@
+namespace IxsaRen.Basic
+{
+    partial class FPositionView
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.dgv = new Sunny.UI.UIDataGridView();
+            this.duName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.duChinese = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.duRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.id = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.duNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.uiLabel1 = new Sunny.UI.UILabel();
+            this.uiLabel2 = new Sunny.UI.UILabel();
+            this.uiLabel3 = new Sunny.UI.UILabel();
+            this.txtduName = new Sunny.UI.UITextBox();
+            this.txtduChinese = new Sunny.UI.UITextBox();
+            this.txtduRemark = new Sunny.UI.UITextBox();
+            this.btnAdd = new Sunny.UI.UISymbolButton();
+            this.btnModify = new Sunny.UI.UISymbolButton();
+            this.btnDelete = new Sunny.UI.UISymbolButton();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dgv
+            // 
+            this.dgv.AllowUserToAddRows = false;
+            this.dgv.AllowUserToDeleteRows = false;
+            this.dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgv.BackgroundColor = System.Drawing.Color.White;
+            this.dgv.ColumnHeadersHeight = 32;
+            this.dgv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.duName,
+            this.duChinese,
+            this.duRemark,
+            this.id,
+            this.duNo});
+            this.dgv.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dgv.Location = new System.Drawing.Point(3, 38);
+            this.dgv.MultiSelect = false;
+            this.dgv.Name = "dgv";
+            this.dgv.ReadOnly = true;
+            this.dgv.RowHeadersWidth = 30;
+            this.dgv.RowTemplate.Height = 27;
+            this.dgv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgv.Size = new System.Drawing.Size(594, 260);
+            this.dgv.TabIndex = 0;
+            this.dgv.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.dgv.SelectionChanged += new System.EventHandler(this.dgv_SelectionChanged);
+            // 
+            // duName
+            // 
+            this.duName.DataPropertyName = "duName";
+            this.duName.HeaderText = "职务名称";
+            this.duName.Name = "duName";
+            this.duName.ReadOnly = true;
+            // 
+            // duChinese
+            // 
+            this.duChinese.DataPropertyName = "duChinese";
+            this.duChinese.HeaderText = "拼音码";
+            this.duChinese.Name = "duChinese";
+            this.duChinese.ReadOnly = true;
+            // 
+            // duRemark
+            // 
+            this.duRemark.DataPropertyName = "duRemark";
+            this.duRemark.HeaderText = "备注";
+            this.duRemark.Name = "duRemark";
+            this.duRemark.ReadOnly = true;
+            // 
+            // id
+            // 
+            this.id.DataPropertyName = "id";
+            this.id.HeaderText = "id";
+            this.id.Name = "id";
+            this.id.ReadOnly = true;
+            this.id.Visible = false;
+            // 
+            // duNo
+            // 
+            this.duNo.DataPropertyName = "duNo";
+            this.duNo.HeaderText = "职务编号";
+            this.duNo.Name = "duNo";
+            this.duNo.ReadOnly = true;
+            this.duNo.Visible = false;
+            // 
+            // uiLabel1
+            // 
+            this.uiLabel1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.uiLabel1.Location = new System.Drawing.Point(10, 310);
+            this.uiLabel1.Name = "uiLabel1";
+            this.uiLabel1.Size = new System.Drawing.Size(80, 23);
+            this.uiLabel1.TabIndex = 1;
+            this.uiLabel1.Text = "职务名称";
+            this.uiLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.uiLabel1.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // uiLabel2
+            // 
+            this.uiLabel2.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.uiLabel2.Location = new System.Drawing.Point(310, 310);
+            this.uiLabel2.Name = "uiLabel2";
+            this.uiLabel2.Size = new System.Drawing.Size(80, 23);
+            this.uiLabel2.TabIndex = 3;
+            this.uiLabel2.Text = "拼音码";
+            this.uiLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.uiLabel2.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // uiLabel3
+            // 
+            this.uiLabel3.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.uiLabel3.Location = new System.Drawing.Point(10, 350);
+            this.uiLabel3.Name = "uiLabel3";
+            this.uiLabel3.Size = new System.Drawing.Size(80, 23);
+            this.uiLabel3.TabIndex = 5;
+            this.uiLabel3.Text = "备注";
+            this.uiLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.uiLabel3.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // txtduName
+            // 
+            this.txtduName.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtduName.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtduName.Location = new System.Drawing.Point(95, 307);
+            this.txtduName.Name = "txtduName";
+            this.txtduName.Size = new System.Drawing.Size(200, 29);
+            this.txtduName.TabIndex = 2;
+            this.txtduName.Tag = "duName";
+            this.txtduName.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.txtduName.TextChanged += new System.EventHandler(this.txtduName_TextChanged);
+            // 
+            // txtduChinese
+            // 
+            this.txtduChinese.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtduChinese.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtduChinese.Location = new System.Drawing.Point(395, 307);
+            this.txtduChinese.Name = "txtduChinese";
+            this.txtduChinese.Size = new System.Drawing.Size(200, 29);
+            this.txtduChinese.TabIndex = 4;
+            this.txtduChinese.Tag = "duChinese";
+            this.txtduChinese.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // txtduRemark
+            // 
+            this.txtduRemark.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtduRemark.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtduRemark.Location = new System.Drawing.Point(95, 347);
+            this.txtduRemark.Name = "txtduRemark";
+            this.txtduRemark.Size = new System.Drawing.Size(500, 29);
+            this.txtduRemark.TabIndex = 6;
+            this.txtduRemark.Tag = "duRemark";
+            this.txtduRemark.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnAdd.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnAdd.Location = new System.Drawing.Point(275, 390);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(100, 32);
+            this.btnAdd.Symbol = 61543;
+            this.btnAdd.TabIndex = 7;
+            this.btnAdd.Text = "添加";
+            this.btnAdd.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            // 
+            // btnModify
+            // 
+            this.btnModify.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnModify.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnModify.Location = new System.Drawing.Point(385, 390);
+            this.btnModify.Name = "btnModify";
+            this.btnModify.Size = new System.Drawing.Size(100, 32);
+            this.btnModify.Symbol = 61508;
+            this.btnModify.TabIndex = 8;
+            this.btnModify.Text = "修改";
+            this.btnModify.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.btnModify.Click += new System.EventHandler(this.btnModify_Click);
+            // 
+            // btnDelete
+            // 
+            this.btnDelete.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnDelete.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnDelete.Location = new System.Drawing.Point(495, 390);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(100, 32);
+            this.btnDelete.Symbol = 61544;
+            this.btnDelete.TabIndex = 9;
+            this.btnDelete.Text = "删除";
+            this.btnDelete.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            // 
+            // FPositionView
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(600, 435);
+            this.Controls.Add(this.dgv);
+            this.Controls.Add(this.uiLabel1);
+            this.Controls.Add(this.txtduName);
+            this.Controls.Add(this.uiLabel2);
+            this.Controls.Add(this.txtduChinese);
+            this.Controls.Add(this.uiLabel3);
+            this.Controls.Add(this.txtduRemark);
+            this.Controls.Add(this.btnAdd);
+            this.Controls.Add(this.btnModify);
+            this.Controls.Add(this.btnDelete);
+            this.Name = "FPositionView";
+            this.Text = "职务";
+            this.ZoomScaleRect = new System.Drawing.Rectangle(19, 19, 600, 435);
+            this.Load += new System.EventHandler(this.FPositionView_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Sunny.UI.UIDataGridView dgv;
+        private System.Windows.Forms.DataGridViewTextBoxColumn duName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn duChinese;
+        private System.Windows.Forms.DataGridViewTextBoxColumn duRemark;
+        private System.Windows.Forms.DataGridViewTextBoxColumn id;
+        private System.Windows.Forms.DataGridViewTextBoxColumn duNo;
+        private Sunny.UI.UILabel uiLabel1;
+        private Sunny.UI.UILabel uiLabel2;
+        private Sunny.UI.UILabel uiLabel3;
+        private Sunny.UI.UITextBox txtduName;
+        private Sunny.UI.UITextBox txtduChinese;
+        private Sunny.UI.UITextBox txtduRemark;
+        private Sunny.UI.UISymbolButton btnAdd;
+        private Sunny.UI.UISymbolButton btnModify;
+        private Sunny.UI.UISymbolButton btnDelete;
+    }
+}

@@ -1,0 +1,254 @@
+namespace IxsaRen.Basic
+{
+    partial class FPostView
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.dgv = new Sunny.UI.UIDataGridView();
+            this.ptName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ptChinese = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ptRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.id = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ptNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.uiLabel1 = new Sunny.UI.UILabel();
+            this.uiLabel2 = new Sunny.UI.UILabel();
+            this.uiLabel3 = new Sunny.UI.UILabel();
+            this.txtptName = new Sunny.UI.UITextBox();
+            this.txtptChinese = new Sunny.UI.UITextBox();
+            this.txtptRemark = new Sunny.UI.UITextBox();
+            this.btnAdd = new Sunny.UI.UISymbolButton();
+            this.btnModify = new Sunny.UI.UISymbolButton();
+            this.btnDelete = new Sunny.UI.UISymbolButton();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dgv
+            // 
+            this.dgv.AllowUserToAddRows = false;
+            this.dgv.AllowUserToDeleteRows = false;
+            this.dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgv.BackgroundColor = System.Drawing.Color.White;
+            this.dgv.ColumnHeadersHeight = 32;
+            this.dgv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.ptName,
+            this.ptChinese,
+            this.ptRemark,
+            this.id,
+            this.ptNo});
+            this.dgv.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dgv.Location = new System.Drawing.Point(3, 38);
+            this.dgv.MultiSelect = false;
+            this.dgv.Name = "dgv";
+            this.dgv.ReadOnly = true;
+            this.dgv.RowHeadersWidth = 30;
+            this.dgv.RowTemplate.Height = 27;
+            this.dgv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgv.Size = new System.Drawing.Size(594, 260);
+            this.dgv.TabIndex = 0;
+            this.dgv.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.dgv.SelectionChanged += new System.EventHandler(this.dgv_SelectionChanged);
+            // 
+            // ptName
+            // 
+            this.ptName.DataPropertyName = "ptName";
+            this.ptName.HeaderText = "岗位名称";
+            this.ptName.Name = "ptName";
+            this.ptName.ReadOnly = true;
+            // 
+            // ptChinese
+            // 
+            this.ptChinese.DataPropertyName = "ptChinese";
+            this.ptChinese.HeaderText = "拼音码";
+            this.ptChinese.Name = "ptChinese";
+            this.ptChinese.ReadOnly = true;
+            // 
+            // ptRemark
+            // 
+            this.ptRemark.DataPropertyName = "ptRemark";
+            this.ptRemark.HeaderText = "备注";
+            this.ptRemark.Name = "ptRemark";
+            this.ptRemark.ReadOnly = true;
+            // 
+            // id
+            // 
+            this.id.DataPropertyName = "id";
+            this.id.HeaderText = "id";
+            this.id.Name = "id";
+            this.id.ReadOnly = true;
+            this.id.Visible = false;
+            // 
+            // ptNo
+            // 
+            this.ptNo.DataPropertyName = "ptNo";
+            this.ptNo.HeaderText = "岗位编号";
+            this.ptNo.Name = "ptNo";
+            this.ptNo.ReadOnly = true;
+            this.ptNo.Visible = false;
+            // 
+            // uiLabel1
+            // 
+            this.uiLabel1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.uiLabel1.Location = new System.Drawing.Point(10, 310);
+            this.uiLabel1.Name = "uiLabel1";
+            this.uiLabel1.Size = new System.Drawing.Size(80, 23);
+            this.uiLabel1.TabIndex = 1;
+            this.uiLabel1.Text = "岗位名称";
+            this.uiLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.uiLabel1.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // uiLabel2
+            // 
+            this.uiLabel2.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.uiLabel2.Location = new System.Drawing.Point(310, 310);
+            this.uiLabel2.Name = "uiLabel2";
+            this.uiLabel2.Size = new System.Drawing.Size(80, 23);
+            this.uiLabel2.TabIndex = 3;
+            this.uiLabel2.Text = "拼音码";
+            this.uiLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.uiLabel2.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // uiLabel3
+            // 
+            this.uiLabel3.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.uiLabel3.Location = new System.Drawing.Point(10, 350);
+            this.uiLabel3.Name = "uiLabel3";
+            this.uiLabel3.Size = new System.Drawing.Size(80, 23);
+            this.uiLabel3.TabIndex = 5;
+            this.uiLabel3.Text = "备注";
+            this.uiLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.uiLabel3.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // txtptName
+            // 
+            this.txtptName.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtptName.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtptName.Location = new System.Drawing.Point(95, 307);
+            this.txtptName.Name = "txtptName";
+            this.txtptName.Size = new System.Drawing.Size(200, 29);
+            this.txtptName.TabIndex = 2;
+            this.txtptName.Tag = "ptName";
+            this.txtptName.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.txtptName.TextChanged += new System.EventHandler(this.txtptName_TextChanged);
+            // 
+            // txtptChinese
+            // 
+            this.txtptChinese.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtptChinese.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtptChinese.Location = new System.Drawing.Point(395, 307);
+            this.txtptChinese.Name = "txtptChinese";
+            this.txtptChinese.Size = new System.Drawing.Size(200, 29);
+            this.txtptChinese.TabIndex = 4;
+            this.txtptChinese.Tag = "ptChinese";
+            this.txtptChinese.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // txtptRemark
+            // 
+            this.txtptRemark.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtptRemark.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtptRemark.Location = new System.Drawing.Point(95, 347);
+            this.txtptRemark.Name = "txtptRemark";
+            this.txtptRemark.Size = new System.Drawing.Size(500, 29);
+            this.txtptRemark.TabIndex = 6;
+            this.txtptRemark.Tag = "ptRemark";
+            this.txtptRemark.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnAdd.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnAdd.Location = new System.Drawing.Point(275, 390);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(100, 32);
+            this.btnAdd.Symbol = 61543;
+            this.btnAdd.TabIndex = 7;
+            this.btnAdd.Text = "添加";
+            this.btnAdd.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            // 
+            // btnModify
+            // 
+            this.btnModify.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnModify.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnModify.Location = new System.Drawing.Point(385, 390);
+            this.btnModify.Name = "btnModify";
+            this.btnModify.Size = new System.Drawing.Size(100, 32);
+            this.btnModify.Symbol = 61508;
+            this.btnModify.TabIndex = 8;
+            this.btnModify.Text = "修改";
+            this.btnModify.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.btnModify.Click += new System.EventHandler(this.btnModify_Click);
+            // 
+            // btnDelete
+            // 
+            this.btnDelete.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnDelete.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnDelete.Location = new System.Drawing.Point(495, 390);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(100, 32);
+            this.btnDelete.Symbol = 61544;
+            this.btnDelete.TabIndex = 9;
+            this.btnDelete.Text = "删除";
+            this.btnDelete.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            // 
+            // FPostView
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(600, 435);
+            this.Controls.Add(this.dgv);
+            this.Controls.Add(this.uiLabel1);
+            this.Controls.Add(this.txtptName);
+            this.Controls.Add(this.uiLabel2);
+            this.Controls.Add(this.txtptChinese);
+            this.Controls.Add(this.uiLabel3);
+            this.Controls.Add(this.txtptRemark);
+            this.Controls.Add(this.btnAdd);
+            this.Controls.Add(this.btnModify);
+            this.Controls.Add(this.btnDelete);
+            this.Name = "FPostView";
+            this.Text = "岗位";
+            this.ZoomScaleRect = new System.Drawing.Rectangle(19, 19, 600, 435);
+            this.Load += new System.EventHandler(this.FPostView_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Sunny.UI.UIDataGridView dgv;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ptName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ptChinese;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ptRemark;
+        private System.Windows.Forms.DataGridViewTextBoxColumn id;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ptNo;
+        private Sunny.UI.UILabel uiLabel1;
+        private Sunny.UI.UILabel uiLabel2;
+        private Sunny.UI.UILabel uiLabel3;
+        private Sunny.UI.UITextBox txtptName;
+        private Sunny.UI.UITextBox txtptChinese;
+        private Sunny.UI.UITextBox txtptRemark;
+        private Sunny.UI.UISymbolButton btnAdd;
+        private Sunny.UI.UISymbolButton btnModify;
+        private Sunny.UI.UISymbolButton btnDelete;
+    }
+}
