@@ -715,7 +715,7 @@ namespace IxsaRen
                 dt = BarcodeMulti.multi(whOut, BarcodeQuery);
                 if (dt.Rows.Count <= 0) return;
 
-                string GmNo = dt.Rows[0]["gmNo"].ToString();
+                GmNo = dt.Rows[0]["gmNo"].ToString();
                 
                 //检查是否有库存
                 dt = ModelQuery.ToTable<GoodsInvertory>("giWarehouse=" + SqlLiteral(whOut) + " AND giGmNo=" + SqlLiteral(GmNo) + " AND giStock > 0");

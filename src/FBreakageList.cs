@@ -200,6 +200,10 @@ namespace IxsaRen
                     }
 
                     break;
+                case "bmCategory":
+                    // The grid shows 报损/报溢 from the CASE in SQL; the table stores '0'/'1'.
+                    if (value == "报损") { value = "0"; } else if (value == "报溢") { value = "1"; }
+                    break;
 
                 default:
                     break;

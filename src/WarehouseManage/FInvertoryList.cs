@@ -13,8 +13,8 @@ namespace IxsaRen.WarehouseManage
         string SQL = @"SELECT gmNo,gm.gmBarcode,gm.gmName ,gm.gmModel ,gu.duName,SUM( gi.giStock) AS giStock,SUM( gi.giPrice) AS giPrice,SUM( gi.giTotal) AS giTotal
                         FROM GoodsInvertory gi 
                         INNER JOIN GoodsMaster gm ON gm.gmNo =gi.giGmNo 
-                        INNER JOIN GoodsUnit gu ON gu.duNo = gm.gmUnit
-                        GROUP BY gmNo,gm.gmBarcode,gm.gmName ,gm.gmModel ,gu.duName
+                        INNER JOIN GoodsUnit gu ON gu.duNo = gm.gmUnit";
+        string GroupBy = @" GROUP BY gmNo,gm.gmBarcode,gm.gmName ,gm.gmModel ,gu.duName
                         ORDER BY gm.gmBarcode,gm.gmName  ";
 
         public FInvertoryList()
@@ -39,7 +39,7 @@ namespace IxsaRen.WarehouseManage
             // Binding by DataPropertyName works only because AutoGenerateColumns was turned off in
             // the constructor; otherwise the query's columns would be added again beside the
             // designer ones.
-            dgv.DataSource = DBHelper.ExecuteTable(SQL);
+            dgv.DataSource = DBHelper.ExecuteTable(SQL + GroupBy);
             getSum();
             AddRoot();
             uiSplitContainer1.SplitterDistance = GlobalValues.SplitterDistance;
@@ -103,7 +103,7 @@ namespace IxsaRen.WarehouseManage
 
                     // Reloading the summary grid does not call getSum, so the footer keeps the
                     // totals from the first load; Query leaves them unchanged too.
-                    dgv.DataSource = DBHelper.ExecuteTable(SQL);
+                    dgv.DataSource = DBHelper.ExecuteTable(SQL + GroupBy);
                     // Remove is a no-op when tp2 is already detached, so returning to the root
                     // twice is harmless.
                     tc.TabPages.Remove(tp2);
@@ -178,7 +178,7 @@ namespace IxsaRen.WarehouseManage
 
             // The filter reruns the summary SQL, not the warehouse query, so it only affects the
             // all-warehouse tab.
-            dgv.DataSource = QueryData.query(SQL, column, condition, value);
+            dgv.DataSource = QueryData.query(SQL, column, condition, value, GroupBy);
         }
         //模糊查询以后回车键
         private void txtValue_KeyDown(object sender, KeyEventArgs e)

@@ -986,7 +986,7 @@ namespace IxsaRen.WarehouseManage
                     ReadOnlyColumn();
                 }
                 dgv.Columns["sdQuantity"].ReadOnly = false;
-                dgv.Columns["sdRemark"].ReadOnly = false;
+                dgv.Columns["sdremark"].ReadOnly = false;
                 btnOK.Enabled = true;
                 (dgv.DataSource as DataTable).Rows.Add();
                 dgv.Rows[dgv.Rows.Count - 1].Cells["sdWarehouse"].Value = dgv.Rows[0].Cells["sdWarehouse"].Value;
