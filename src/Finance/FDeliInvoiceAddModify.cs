@@ -243,7 +243,7 @@ namespace IxsaRen.Finance
                 string idkey = Convert.ToString(dgv.Rows[i].Cells["id"].Value);
                 model.idOrder = dgv.Rows[i].Cells["idOrder"].Value.ToString(); //开票单号
                 model.idNo = dgv.Rows[i].Cells["idNo"].Value.ToString(); //编号
-                model.idImNo = dgv.Rows[i].Cells["idImNo"].Value.ToString(); //开票编号
+                model.idImNo = txtimNo.Text; //开票编号
                 model.idNumber = txtimNumber.Text;
                 model.idMoney = decimal.Parse(dgv.Rows[i].Cells["idMoney"].Value.ToString()); //本期金额
                 model.idRemark = dgv.Rows[i].Cells["idRemark"].Value.ToString();
@@ -270,13 +270,12 @@ namespace IxsaRen.Finance
         #region DataGridView事件
         private void btnAudit_Click(object sender, EventArgs e)
         {
-            // Counts the rows whose idOrder matches the number of an unaudited invoice master, and
-            // blocks the audit while any exists.
+            // Counts the rows whose delivery is not audited, and blocks the audit while any exists.
             int counterNo = 0;
             for (int i = 0; i < dgv.Rows.Count; i++)
             {
                 string ipNo = dgv.Rows[i].Cells["idOrder"].Value.ToString(); //订单编号
-                int allNum = ModelQuery.FindScalarInt<InvoiceMaster>("imNo='" + SqlValue(ipNo) + "' AND imAudit='0'");
+                int allNum = ModelQuery.FindScalarInt<DeliverMstr>("dmNo='" + SqlValue(ipNo) + "' AND dmAudit='0'");
                 if (allNum > 0)
                 {
                     counterNo += 1;
@@ -516,11 +515,11 @@ namespace IxsaRen.Finance
                 d3 += decimal.Parse(dgv.Rows[k].Cells["idMoney"].Value.ToString());
             }
             #region 页脚
-            dgvFooter["pdOrder"] = "合计：";
+            dgvFooter["idOrder"] = "合计：";
             dgvFooter["pdMonovalent"] = d0.ToString(GlobalValues.DecimalPlaces);
             dgvFooter["pdAmountMoney"] = d1.ToString(GlobalValues.DecimalPlaces);
             dgvFooter["pmDebt"] = d2.ToString(GlobalValues.DecimalPlaces);
-            dgvFooter["pdMoney"] = d3.ToString(GlobalValues.DecimalPlaces);
+            dgvFooter["idMoney"] = d3.ToString(GlobalValues.DecimalPlaces);
             #endregion
         }
 
@@ -673,7 +672,7 @@ namespace IxsaRen.Finance
             // 
             // dgvFooter
             // 
-            this.dgvFooter.DataGridView = null;
+            this.dgvFooter.DataGridView = this.dgv;
             this.dgvFooter.Dock = DockStyle.Bottom;
             this.dgvFooter.Font = new System.Drawing.Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             this.dgvFooter.Location = new Point(1, 656);

@@ -336,7 +336,7 @@ namespace IxsaRen.Procurement
                     // In add mode the stored line number is random and zero-padded to 17 digits,
                     // not the row index shown in the grid.
                     ms.pdNo = r.Next(1, 1000000000).ToString().PadLeft(17, '0');
-                    ms.pdPmNo = dgv.Rows[x].Cells["pdPmNo"].Value.ToString();
+                    ms.pdPmNo = txtpmNo.Text;
 
                 }
                 else
@@ -391,6 +391,8 @@ namespace IxsaRen.Procurement
             // Saving runs before posting so the master, lines and ids exist in the database before
             // audit() looks them up by number.
             btnOK.PerformClick();
+            // When that save is refused for exceeding the open balance, nothing is posted.
+            if (txtpmAudit.Text == "0" && decimal.Parse(txtpmMoney.Text) > decimal.Parse(txtpmUnpaid.Text)) return;
             // audit() toggles on txtpmAudit, so the same button posts an unposted payment and
             // reverses a posted one.
             audit();
@@ -441,6 +443,8 @@ namespace IxsaRen.Procurement
                 String pdNo = this.dgv.Rows[x].Cells["pdNo"].Value.ToString();
                 ProcurementMster dm = ModelQuery.Find<ProcurementMster>("pmNo='" + SqlText(pmNo) + "'");
                 PaymentDetail ms = ModelQuery.Find<PaymentDetail>("pdNo='" + SqlText(pdNo) + "'");
+                // A line that paid nothing was deleted when the payment was posted.
+                if (ms == null) continue;
 
 
                 
@@ -597,7 +601,7 @@ namespace IxsaRen.Procurement
                     txtpmMoney.Text = pmUnpaid.ToString(GlobalValues.DecimalPlaces);
                     this.ShowWarningDialog("最大值为：" + pmUnpaid.ToString(GlobalValues.DecimalPlaces), false);
                 }
-                calculate();
+                btnSubtraction.PerformClick();
             }
 
         }
