@@ -115,9 +115,7 @@ namespace IxsaRen.Tests
 
         static void UiLoop()
         {
-            timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) => Poll();
-            timer.Start();
+            StartTimer();
             foreach (Action a in queue.GetConsumingEnumerable())
             {
                 a();
@@ -160,6 +158,15 @@ namespace IxsaRen.Tests
             pending.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
         }
 
+        // Mono does not raise a timer again while its own Tick runs, so a dialog opened from a
+        // handler (a dialog inside a dialog) is polled by a new timer.
+        static void StartTimer()
+        {
+            timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) => Poll();
+            timer.Start();
+        }
+
         static void Poll()
         {
             if (pending.Count == 0)
@@ -178,7 +185,11 @@ namespace IxsaRen.Tests
                     var act = pending[i].Value;
                     pending.RemoveAt(i);
                     handled.Add(f);
+                    var current = timer;
+                    current.Stop();
+                    StartTimer();
                     act(f);
+                    current.Dispose();
                     return;
                 }
             }
