@@ -577,7 +577,7 @@ namespace IxsaRen
                 for (int i = 0; i < returnList.Count; i++)
                 {
                     setVal(row, "doubleClick", returnList[i].ToString());
-                    row = dgv.Rows.Add();
+                    if (cutArr[0] == "1") { row = dgv.Rows.Add(); } else { ((DataTable)dgv.DataSource).Rows.Add(); row = dgv.Rows.Count - 1; }
                     dgv.Rows[row].Cells["ddWarehouse"].Value = whNo;
                 }
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 
 namespace IxsaRen
 {
@@ -54,7 +55,7 @@ namespace IxsaRen
             return DBHelper.ExecuteTable(sql);
         }
 
-        public static DataTable query(string sql, string col, string condition, string val,string OrderBy)
+        public static DataTable query(string sql, string col, string condition, string val,string OrderBy, params SqlParameter[] par)
         {
             if (!String.IsNullOrEmpty(val))
             {
@@ -76,7 +77,7 @@ namespace IxsaRen
                 }
                 sql = sql + " WHERE " + col + " " + condition + " '" + val + "' ";
             }
-            return DBHelper.ExecuteTable(sql+OrderBy);
+            return DBHelper.ExecuteTable(sql+OrderBy, par);
         }
     }
 }

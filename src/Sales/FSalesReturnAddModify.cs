@@ -405,13 +405,13 @@ namespace IxsaRen.Sales
             {
                 switch (col)
                 {
-                    case 3:
+                    case 0:
                         getWarehouse();
                         break;
 
-                    case 6:
-                    case 7:
-                    case 8:
+                    case 1:
+                    case 2:
+                    case 3:
                         FindGoods(row, "doubleClick");
                         int l = dgv.Rows.Count;
                         dgv.Rows[l - 1].Cells["ddWarehouse"].Value = dgv.Rows[l - 2].Cells["ddWarehouse"].Value;
@@ -500,7 +500,7 @@ namespace IxsaRen.Sales
                 for (int i = 0; i < returnGmBarcode.Count; i++)
                 {
                     setVal(row, "doubleClick", returnGmBarcode[i].ToString());
-                    row = dgv.Rows.Add();
+                    if (cutArr[0] == "1") { row = dgv.Rows.Add(); } else { ((DataTable)dgv.DataSource).Rows.Add(); row = dgv.Rows.Count - 1; }
                     dgv.Rows[row].Cells["ddWarehouse"].Value = WarehouseNo;
 
 
