@@ -62,7 +62,15 @@ namespace IxsaRen
                 iiClient = Environment.MachineName
             });
             this.Hide();
-            new FMain().Show();
+            FMain main = new FMain();
+            try
+            {
+                main.Show();
+            }
+            catch (ObjectDisposedException)
+            {
+                // FMain_Load 的授权/体验检查不通过时已 Application.Exit()，所有窗体已关闭释放，程序结束
+            }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
