@@ -79,10 +79,10 @@ namespace IxsaRen
                 txtgmBarcode.ReadOnly = true;   //修改时 为保证ID外键不出错，条码不可更改
                 int id = Convert.ToInt32(cutArr[1]);
                 M = ModelQuery.Find<GoodsMaster>("id", id);
-                ModelToControl.DataBind(this, M);
                 // Keeps the product's section so that cbogmClass_SelectedIndexChanged can reselect
                 // it after the section list is rebuilt.
                 Section = M.gmSection.ToString();
+                ModelToControl.DataBind(this, M);
             }
             Show();
             txtgmBarcode.Focus();

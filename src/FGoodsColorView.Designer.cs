@@ -1,0 +1,179 @@
+using Sunny.UI;
+
+namespace IxsaRen
+{
+    partial class FGoodsColorView
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.uiPanel1 = new Sunny.UI.UIPanel();
+            this.btnAdd = new Sunny.UI.UISymbolButton();
+            this.btnModify = new Sunny.UI.UISymbolButton();
+            this.btnDelete = new Sunny.UI.UISymbolButton();
+            this.dgv = new Sunny.UI.UIDataGridView();
+            this.gcName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcChinese = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcSort = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gcNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.id = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.uiPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // uiPanel1
+            // 
+            this.uiPanel1.Controls.Add(this.btnAdd);
+            this.uiPanel1.Controls.Add(this.btnModify);
+            this.uiPanel1.Controls.Add(this.btnDelete);
+            this.uiPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.uiPanel1.Location = new System.Drawing.Point(0, 35);
+            this.uiPanel1.Name = "uiPanel1";
+            this.uiPanel1.Size = new System.Drawing.Size(500, 38);
+            this.uiPanel1.TabIndex = 0;
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnAdd.Location = new System.Drawing.Point(3, 4);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(100, 30);
+            this.btnAdd.Symbol = 61543;
+            this.btnAdd.Text = "添加";
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            // 
+            // btnModify
+            // 
+            this.btnModify.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnModify.Location = new System.Drawing.Point(109, 4);
+            this.btnModify.Name = "btnModify";
+            this.btnModify.Size = new System.Drawing.Size(100, 30);
+            this.btnModify.Symbol = 61508;
+            this.btnModify.Text = "修改";
+            this.btnModify.Click += new System.EventHandler(this.btnModify_Click);
+            // 
+            // btnDelete
+            // 
+            this.btnDelete.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnDelete.Location = new System.Drawing.Point(215, 4);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(100, 30);
+            this.btnDelete.Symbol = 61544;
+            this.btnDelete.Text = "删除";
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            // 
+            // dgv
+            // 
+            this.dgv.AllowUserToAddRows = false;
+            this.dgv.AllowUserToDeleteRows = false;
+            this.dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgv.BackgroundColor = System.Drawing.Color.White;
+            this.dgv.ColumnHeadersHeight = 32;
+            this.dgv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gcName,
+            this.gcChinese,
+            this.gcSort,
+            this.gcRemark,
+            this.gcNo,
+            this.id});
+            this.dgv.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgv.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dgv.Location = new System.Drawing.Point(0, 73);
+            this.dgv.MultiSelect = false;
+            this.dgv.Name = "dgv";
+            this.dgv.ReadOnly = true;
+            this.dgv.RowHeadersWidth = 51;
+            this.dgv.RowTemplate.Height = 27;
+            this.dgv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgv.Size = new System.Drawing.Size(500, 287);
+            this.dgv.TabIndex = 1;
+            this.dgv.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_CellDoubleClick);
+            this.dgv.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgv_RowPostPaint);
+            // 
+            // gcName
+            // 
+            this.gcName.DataPropertyName = "gcName";
+            this.gcName.HeaderText = "颜色名称";
+            this.gcName.Name = "gcName";
+            this.gcName.ReadOnly = true;
+            // 
+            // gcChinese
+            // 
+            this.gcChinese.DataPropertyName = "gcChinese";
+            this.gcChinese.HeaderText = "拼音码";
+            this.gcChinese.Name = "gcChinese";
+            this.gcChinese.ReadOnly = true;
+            // 
+            // gcSort
+            // 
+            this.gcSort.DataPropertyName = "gcSort";
+            this.gcSort.HeaderText = "排序";
+            this.gcSort.Name = "gcSort";
+            this.gcSort.ReadOnly = true;
+            // 
+            // gcRemark
+            // 
+            this.gcRemark.DataPropertyName = "gcRemark";
+            this.gcRemark.HeaderText = "备注";
+            this.gcRemark.Name = "gcRemark";
+            this.gcRemark.ReadOnly = true;
+            // 
+            // gcNo
+            // 
+            this.gcNo.DataPropertyName = "gcNo";
+            this.gcNo.HeaderText = "编号";
+            this.gcNo.Name = "gcNo";
+            this.gcNo.ReadOnly = true;
+            this.gcNo.Visible = false;
+            // 
+            // id
+            // 
+            this.id.DataPropertyName = "id";
+            this.id.HeaderText = "id";
+            this.id.Name = "id";
+            this.id.ReadOnly = true;
+            this.id.Visible = false;
+            // 
+            // FGoodsColorView
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(500, 360);
+            this.Controls.Add(this.dgv);
+            this.Controls.Add(this.uiPanel1);
+            this.Name = "FGoodsColorView";
+            this.Text = "商品颜色";
+            this.Load += new System.EventHandler(this.FGoodsColorView_Load);
+            this.uiPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
+            this.ResumeLayout(false);
+            
+        }
+
+        #endregion
+
+        private UIPanel uiPanel1;
+        private UISymbolButton btnAdd;
+        private UISymbolButton btnModify;
+        private UISymbolButton btnDelete;
+        private UIDataGridView dgv;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcChinese;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcSort;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcRemark;
+        private System.Windows.Forms.DataGridViewTextBoxColumn gcNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn id;
+    }
+}
