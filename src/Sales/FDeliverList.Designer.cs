@@ -226,7 +226,7 @@ namespace IxsaRen.Sales
         #endregion
 
         private UIDataGridViewFooter dgvFooter;
-        private UIDataGridView dgv;
+        protected UIDataGridView dgv;
         private System.Windows.Forms.DataGridViewTextBoxColumn dmAudit;
         private System.Windows.Forms.DataGridViewTextBoxColumn dmNo;
         private System.Windows.Forms.DataGridViewTextBoxColumn dmDeliverDate;

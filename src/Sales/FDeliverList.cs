@@ -2,17 +2,28 @@ using IxsaRen.Models;
 using IxsaRen.Utils;
 using Sunny.UI;
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace IxsaRen.Sales
 {
     /// <summary>
-    /// 销售出库
+    /// 销售出库（销售退货 FSalesReturnList 同此页，单据类别不同）
     /// </summary>
     public partial class FDeliverList : TemplateList
     {
-        public FDeliverList()
+        /// <summary>
+        /// 单据类别 1:出库单 0:退货单
+        /// </summary>
+        private readonly string category;
+
+        public FDeliverList() : this("1")
         {
+        }
+
+        protected FDeliverList(string category)
+        {
+            this.category = category;
             InitializeComponent();
             dgv.AutoGenerateColumns = false;
             dgv.ScrollBarHandleWidth = GlobalValues.ScrollBarHandleWidth;
@@ -20,19 +31,19 @@ namespace IxsaRen.Sales
             QueryCondition.condition(cboCondition, txtValue);
         }
 
-        //出库单（dmCategory='1'），条件写在最后一个 JOIN 上，查询时由 QueryData 追加 WHERE
+        //单据类别写在最后一个 JOIN 上，查询时由 QueryData 追加 WHERE
         string SQL = @"SELECT dm.id,(CASE dmAudit WHEN '1' THEN '是' ELSE '否' END) AS dmAudit,
                     dm.dmNo,dm.dmDeliverDate,sm.smName,dm.dmQuantity,dm.dmMoney,dm.dmRemark,em.emName as emName0
                     FROM DeliverMstr AS dm
                     INNER JOIN SupplierMaster AS sm ON dm.dmClient = sm.smNO
                     INNER JOIN Employee AS em ON dm.dmHandler = em.emNo
-                    AND dm.dmCategory='1'";
+                    AND dm.dmCategory=@category";
 
         string OrderBy = " ORDER BY dmNo DESC";
 
         private void loadDate()
         {
-            dgv.DataSource = DBHelper.ExecuteTable(SQL + OrderBy);
+            dgv.DataSource = DBHelper.ExecuteTable(SQL + OrderBy, new SqlParameter("@category", category));
         }
 
         private void FDeliverList_Initialize(object sender, EventArgs e)
@@ -43,8 +54,7 @@ namespace IxsaRen.Sales
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            FDeliverAddModify view = new FDeliverAddModify() { sendVal = "1&&" };
-            view.ShowDialog();
+            ShowEditor("1&&");
             loadDate();
             FooterSum();
         }
@@ -56,10 +66,18 @@ namespace IxsaRen.Sales
                 ShowWarningDialog(Msg.notSelect);
                 return;
             }
-            FDeliverAddModify view = new FDeliverAddModify() { sendVal = "0&" + dgv.SelectedRows[0].Cells["id"].Value.ToString() + "&" };
-            view.ShowDialog();
+            ShowEditor("0&" + dgv.SelectedRows[0].Cells["id"].Value.ToString() + "&");
             loadDate();
             FooterSum();
+        }
+
+        /// <summary>
+        /// 打开单据编辑窗口
+        /// </summary>
+        protected virtual void ShowEditor(string sendVal)
+        {
+            FDeliverAddModify view = new FDeliverAddModify() { sendVal = sendVal };
+            view.ShowDialog();
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
@@ -105,7 +123,7 @@ namespace IxsaRen.Sales
                 ShowWarningDialog(Msg.notSelect);
                 return;
             }
-            FReport view = new FReport() { sendVal = "Deliver&" + dgv.SelectedRows[0].Cells["dmNo"].Value.ToString() + "&" };
+            FReport view = new FReport() { sendVal = "Deliver" + (category == "1" ? "" : category) + "&" + dgv.SelectedRows[0].Cells["dmNo"].Value.ToString() + "&" };
             view.ShowDialog();
         }
 
@@ -132,7 +150,7 @@ namespace IxsaRen.Sales
             {
                 keyWord = str1;
             }
-            dgv.DataSource = QueryData.query(SQL, keyField, condition, keyWord, OrderBy);
+            dgv.DataSource = QueryData.query(SQL, keyField, condition, keyWord, OrderBy, new SqlParameter("@category", category));
             FooterSum();
         }
 
