@@ -1,84 +1,33 @@
 using IxsaRen.Models;
-using IxsaRen.Utils;
-using Sunny.UI;
-using System;
-using System.Windows.Forms;
+using System.Data;
 
 namespace IxsaRen
 {
     /// <summary>
     /// 商品颜色列表，添加、修改通过 FGoodsColorAddModify
     /// </summary>
-    public partial class FGoodsColorView : UIForm
+    public class FGoodsColorView : FBrandView
     {
-        public FGoodsColorView()
+        public FGoodsColorView() : base("gc", "颜色", "gmColor")
         {
-            InitializeComponent();
-            dgv.AutoGenerateColumns = false;
-            dgv.ScrollBarHandleWidth = GlobalValues.ScrollBarHandleWidth;
-            Render();
+            this.Name = "FGoodsColorView";
+            this.Text = "商品颜色";
         }
 
-        private void FGoodsColorView_Load(object sender, EventArgs e)
+        protected override DataTable LoadTable()
         {
-            loadDate();
+            return ModelQuery.ToTable<GoodsColor>(null, "gcSort");
         }
 
-        private void loadDate()
+        protected override void ShowEditor(string sendVal)
         {
-            dgv.DataSource = ModelQuery.ToTable<GoodsColor>(null, "gcSort");
-        }
-
-        private void btnAdd_Click(object sender, EventArgs e)
-        {
-            FGoodsColorAddModify view = new FGoodsColorAddModify() { sendVal = "1&&" };
+            FGoodsColorAddModify view = new FGoodsColorAddModify() { sendVal = sendVal };
             view.ShowDialog();
-            loadDate();
         }
 
-        private void btnModify_Click(object sender, EventArgs e)
+        protected override int DeleteRow(int id)
         {
-            if (dgv.SelectedRows.Count <= 0)
-            {
-                ShowWarningDialog(Msg.notSelect);
-                return;
-            }
-            FGoodsColorAddModify view = new FGoodsColorAddModify() { sendVal = "0&" + dgv.SelectedRows[0].Cells["id"].Value.ToString() + "&" };
-            view.ShowDialog();
-            loadDate();
-        }
-
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count <= 0)
-            {
-                ShowWarningDialog(Msg.notSelect);
-                return;
-            }
-            // 商品使用中的颜色不可删除
-            if (ModelQuery.FindRow<GoodsMaster>("gmColor", dgv.SelectedRows[0].Cells["gcNo"].Value.ToString()) > 0)
-            {
-                ShowWarningDialog(Msg.cannotDel);
-                return;
-            }
-            if (ShowAskDialog(Msg.delQuery))
-            {
-                int count = ModelDelete.DelRow<GoodsColor>((int)dgv.SelectedRows[0].Cells["id"].Value);
-                if (Msg.delMsg(this, count))
-                {
-                    loadDate();
-                }
-            }
-        }
-
-        private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            btnModify.PerformClick();
-        }
-
-        private void dgv_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
-        {
-            dgvLine.LineNumber(dgv, e);
+            return ModelDelete.DelRow<GoodsColor>(id);
         }
     }
 }

@@ -131,7 +131,7 @@ namespace IxsaRen.ReportManage
 
         #endregion
 
-        private Sunny.UI.UIDataGridView dgv;
+        protected Sunny.UI.UIDataGridView dgv;
         private System.Windows.Forms.DataGridViewTextBoxColumn smName;
         private System.Windows.Forms.DataGridViewTextBoxColumn pmMoney;
         private System.Windows.Forms.DataGridViewTextBoxColumn pmPayMoney;

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace IxsaRen.ReportManage
 {
     /// <summary>
-    /// 应付
+    /// 应付（应收 FRecevableReport 同此页，汇总 SQL 与金额列不同）
     /// </summary>
     public partial class FPayablesReport : TemplateReport
     {
@@ -17,7 +17,7 @@ namespace IxsaRen.ReportManage
         /// payable, paid and still open. The filters sit in the last JOIN's ON clause, so a
         /// search adds its WHERE before the GROUP BY.
         /// </summary>
-        private string SQL = @"SELECT SM.smName,SUM(PM.pmMoney) AS pmMoney,SUM(PM.pmPayMoney) AS pmPayMoney,SUM(PM.pmDebt) AS pmDebt
+        private const string PayablesSQL = @"SELECT SM.smName,SUM(PM.pmMoney) AS pmMoney,SUM(PM.pmPayMoney) AS pmPayMoney,SUM(PM.pmDebt) AS pmDebt
                         FROM ProcurementMster AS PM
                         INNER JOIN SupplierMaster AS SM ON SM.smNO = PM.pmSuppierl
                         AND PM.pmAudting='1'
@@ -25,8 +25,18 @@ namespace IxsaRen.ReportManage
                         AND PM.pmRecervedDate >= @sdate AND PM.pmRecervedDate < @edate";
         private string GroupBy = " GROUP BY SM.smName ORDER BY SM.smName";
 
-        public FPayablesReport()
+        /// <summary>
+        /// 汇总 SQL：第一列往来单位，后三列金额
+        /// </summary>
+        private readonly string SQL;
+
+        public FPayablesReport() : this(PayablesSQL)
         {
+        }
+
+        protected FPayablesReport(string sql)
+        {
+            this.SQL = sql;
             InitializeComponent();
             dgv.AutoGenerateColumns = false;
             dgv.ScrollBarHandleWidth = GlobalValues.ScrollBarHandleWidth;
@@ -63,21 +73,30 @@ namespace IxsaRen.ReportManage
             FooterSum();
         }
 
+        /// <summary>
+        /// 设置金额列（列名即 SQL 中的字段别名）及表头
+        /// </summary>
+        protected void SetColumn(int index, string name, string headerText)
+        {
+            DataGridViewColumn col = dgv.Columns[index];
+            col.Name = name;
+            col.DataPropertyName = name;
+            col.HeaderText = headerText;
+        }
+
         private void FooterSum()
         {
-            decimal pmMoney = 0;
-            decimal pmPayMoney = 0;
-            decimal pmDebt = 0;
-            for (int i = 0; i < dgv.RowCount; i++)
+            dgvFooter[dgv.Columns[0].Name] = "合计：";
+            for (int c = 1; c < dgv.Columns.Count; c++)
             {
-                pmMoney += Convert.ToDecimal(dgv.Rows[i].Cells["pmMoney"].Value);
-                pmPayMoney += Convert.ToDecimal(dgv.Rows[i].Cells["pmPayMoney"].Value);
-                pmDebt += Convert.ToDecimal(dgv.Rows[i].Cells["pmDebt"].Value);
+                string name = dgv.Columns[c].Name;
+                decimal sum = 0;
+                for (int i = 0; i < dgv.RowCount; i++)
+                {
+                    sum += Convert.ToDecimal(dgv.Rows[i].Cells[name].Value);
+                }
+                dgvFooter[name] = sum.ToString(GlobalValues.DecimalPlaces);
             }
-            dgvFooter["smName"] = "合计：";
-            dgvFooter["pmMoney"] = pmMoney.ToString(GlobalValues.DecimalPlaces);
-            dgvFooter["pmPayMoney"] = pmPayMoney.ToString(GlobalValues.DecimalPlaces);
-            dgvFooter["pmDebt"] = pmDebt.ToString(GlobalValues.DecimalPlaces);
         }
 
         private void txtValue_ButtonClick(object sender, EventArgs e)

@@ -96,12 +96,12 @@ namespace IxsaRen.Tests
             Dialog<T>(f =>
             {
                 var g = Grid(f);
-                Type(f, "txt" + p + "Name", "销售");
+                Type(f, "txtName", "销售");
                 Click(f, "btnAdd");
-                Type(f, "txt" + p + "Name", "采购");
+                Type(f, "txtName", "采购");
                 Click(f, "btnAdd");
                 Select(g, p + "Name", "采购");
-                Type(f, "txt" + p + "Name", "仓储");
+                Type(f, "txtName", "仓储");
                 Click(f, "btnModify");
                 Select(g, p + "Name", "销售");
                 Click(f, "btnDelete");
@@ -200,7 +200,7 @@ namespace IxsaRen.Tests
             FBasic basic = Basic(main);
             Dialog<FWarehouseMasterView>(f =>
             {
-                Type(f, "txtwhName", "三号库");           // the boxes show the selected 主仓库, its 默认 ticked
+                Type(f, "txtName", "三号库");           // the boxes show the selected 主仓库, its 默认 ticked
                 Ctl<UICheckBox>(f, "chkwhDefault").Checked = false;
                 Click(f, "btnAdd");
             });

@@ -85,10 +85,10 @@ namespace IxsaRen.Tests
             {
                 When<FGoodsAddModify>(f =>
                 {
-                    Lookup<FUnitView>(f, "btnUnit", v => { Type(v, "txtduName", "盒"); Click(v, "btnAdd"); });
-                    Lookup<FGoodsClassView>(f, "btnClass", v => { Type(v, "txtgcName", "饮料"); Click(v, "btnAdd"); });
+                    Lookup<FUnitView>(f, "btnUnit", v => { Type(v, "txtName", "盒"); Click(v, "btnAdd"); });
+                    Lookup<FGoodsClassView>(f, "btnClass", v => { Type(v, "txtName", "饮料"); Click(v, "btnAdd"); });
                     Combo(f, "cbogmClass").SelectedValue = No("GoodsClass", "gcNo", "饮料");
-                    Lookup<FGoodsSectionView>(f, "btnSection", v => { Type(v, "txtgsName", "果汁"); Click(v, "btnAdd"); });
+                    Lookup<FGoodsSectionView>(f, "btnSection", v => { Type(v, "txtName", "果汁"); Click(v, "btnAdd"); });
                     When<FGoodsColorAddModify>(e => { Type(e, "txtgcName", "橙色"); Click(e, "btnOK"); });
                     Lookup<FGoodsColorView>(f, "btnColor", v => Click(v, "btnAdd"));
                     When<FBrandAddModify>(e => { Type(e, "txtgbName", "鲜果"); Click(e, "btnOK"); });
@@ -211,7 +211,7 @@ namespace IxsaRen.Tests
                         Pick(Grid(v), "duName", "箱");
                         Click(v, "btnDelete");
                         Pick(Grid(v), "duName", "件");
-                        Type(v, "txtduName", "件装");
+                        Type(v, "txtName", "件装");
                         Click(v, "btnModify");
                     });
                     Lookup<FGoodsClassView>(f, "btnClass", v =>

@@ -2,7 +2,7 @@ using Sunny.UI;
 
 namespace IxsaRen
 {
-    partial class FGoodsSectionView
+    partial class FGoodsBasicView<T>
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -20,19 +20,18 @@ namespace IxsaRen
         private void InitializeComponent()
         {
             this.dgv = new Sunny.UI.UIDataGridView();
-            this.gsName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.gsChinese = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.gsSort = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.gsRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.gsNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colChinese = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colSort = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.id = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.txtgsName = new Sunny.UI.UITextBox();
-            this.txtgsChinese = new Sunny.UI.UITextBox();
-            this.txtgsSort = new Sunny.UI.UITextBox();
-            this.txtgsRemark = new Sunny.UI.UITextBox();
-            this.txtgsNo = new Sunny.UI.UITextBox();
+            this.txtName = new Sunny.UI.UITextBox();
+            this.txtChinese = new Sunny.UI.UITextBox();
+            this.txtSort = new Sunny.UI.UITextBox();
+            this.txtRemark = new Sunny.UI.UITextBox();
+            this.txtNo = new Sunny.UI.UITextBox();
             this.txtid = new Sunny.UI.UITextBox();
-            this.txtgsGcNo = new Sunny.UI.UITextBox();
             this.uiLabel1 = new Sunny.UI.UILabel();
             this.uiLabel2 = new Sunny.UI.UILabel();
             this.uiLabel3 = new Sunny.UI.UILabel();
@@ -53,11 +52,11 @@ namespace IxsaRen
             this.dgv.BackgroundColor = System.Drawing.Color.White;
             this.dgv.ColumnHeadersHeight = 32;
             this.dgv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.gsName,
-            this.gsChinese,
-            this.gsSort,
-            this.gsRemark,
-            this.gsNo,
+            this.colName,
+            this.colChinese,
+            this.colSort,
+            this.colRemark,
+            this.colNo,
             this.id});
             this.dgv.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dgv.Location = new System.Drawing.Point(0, 35);
@@ -72,41 +71,36 @@ namespace IxsaRen
             this.dgv.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgv_RowPostPaint);
             this.dgv.SelectionChanged += new System.EventHandler(this.dgv_SelectionChanged);
             // 
-            // gsName
+            // colName
             // 
-            this.gsName.DataPropertyName = "gsName";
-            this.gsName.HeaderText = "小类名称";
-            this.gsName.Name = "gsName";
-            this.gsName.ReadOnly = true;
+            this.colName.HeaderText = "名称";
+            this.colName.Name = "colName";
+            this.colName.ReadOnly = true;
             // 
-            // gsChinese
+            // colChinese
             // 
-            this.gsChinese.DataPropertyName = "gsChinese";
-            this.gsChinese.HeaderText = "拼音码";
-            this.gsChinese.Name = "gsChinese";
-            this.gsChinese.ReadOnly = true;
+            this.colChinese.HeaderText = "拼音码";
+            this.colChinese.Name = "colChinese";
+            this.colChinese.ReadOnly = true;
             // 
-            // gsSort
+            // colSort
             // 
-            this.gsSort.DataPropertyName = "gsSort";
-            this.gsSort.HeaderText = "排序";
-            this.gsSort.Name = "gsSort";
-            this.gsSort.ReadOnly = true;
+            this.colSort.HeaderText = "排序";
+            this.colSort.Name = "colSort";
+            this.colSort.ReadOnly = true;
             // 
-            // gsRemark
+            // colRemark
             // 
-            this.gsRemark.DataPropertyName = "gsRemark";
-            this.gsRemark.HeaderText = "备注";
-            this.gsRemark.Name = "gsRemark";
-            this.gsRemark.ReadOnly = true;
+            this.colRemark.HeaderText = "备注";
+            this.colRemark.Name = "colRemark";
+            this.colRemark.ReadOnly = true;
             // 
-            // gsNo
+            // colNo
             // 
-            this.gsNo.DataPropertyName = "gsNo";
-            this.gsNo.HeaderText = "编号";
-            this.gsNo.Name = "gsNo";
-            this.gsNo.ReadOnly = true;
-            this.gsNo.Visible = false;
+            this.colNo.HeaderText = "编号";
+            this.colNo.Name = "colNo";
+            this.colNo.ReadOnly = true;
+            this.colNo.Visible = false;
             // 
             // id
             // 
@@ -116,54 +110,49 @@ namespace IxsaRen
             this.id.ReadOnly = true;
             this.id.Visible = false;
             // 
-            // txtgsName
+            // txtName
             // 
-            this.txtgsName.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txtgsName.Location = new System.Drawing.Point(90, 265);
-            this.txtgsName.Name = "txtgsName";
-            this.txtgsName.Size = new System.Drawing.Size(200, 29);
-            this.txtgsName.TabIndex = 1;
-            this.txtgsName.Tag = "gsName";
-            this.txtgsName.TextChanged += new System.EventHandler(this.txtgsName_TextChanged);
+            this.txtName.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtName.Location = new System.Drawing.Point(90, 265);
+            this.txtName.Name = "txtName";
+            this.txtName.Size = new System.Drawing.Size(200, 29);
+            this.txtName.TabIndex = 1;
+            this.txtName.TextChanged += new System.EventHandler(this.txtName_TextChanged);
             // 
-            // txtgsChinese
+            // txtChinese
             // 
-            this.txtgsChinese.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txtgsChinese.Location = new System.Drawing.Point(390, 265);
-            this.txtgsChinese.Name = "txtgsChinese";
-            this.txtgsChinese.Size = new System.Drawing.Size(200, 29);
-            this.txtgsChinese.TabIndex = 2;
-            this.txtgsChinese.Tag = "gsChinese";
+            this.txtChinese.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtChinese.Location = new System.Drawing.Point(390, 265);
+            this.txtChinese.Name = "txtChinese";
+            this.txtChinese.Size = new System.Drawing.Size(200, 29);
+            this.txtChinese.TabIndex = 2;
             // 
-            // txtgsSort
+            // txtSort
             // 
-            this.txtgsSort.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txtgsSort.Location = new System.Drawing.Point(90, 300);
-            this.txtgsSort.Name = "txtgsSort";
-            this.txtgsSort.Size = new System.Drawing.Size(200, 29);
-            this.txtgsSort.TabIndex = 3;
-            this.txtgsSort.Tag = "gsSort";
-            this.txtgsSort.Text = "0";
-            this.txtgsSort.Type = Sunny.UI.UITextBox.UIEditType.Integer;
+            this.txtSort.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtSort.Location = new System.Drawing.Point(90, 300);
+            this.txtSort.Name = "txtSort";
+            this.txtSort.Size = new System.Drawing.Size(200, 29);
+            this.txtSort.TabIndex = 3;
+            this.txtSort.Text = "0";
+            this.txtSort.Type = Sunny.UI.UITextBox.UIEditType.Integer;
             // 
-            // txtgsRemark
+            // txtRemark
             // 
-            this.txtgsRemark.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txtgsRemark.Location = new System.Drawing.Point(390, 300);
-            this.txtgsRemark.Name = "txtgsRemark";
-            this.txtgsRemark.Size = new System.Drawing.Size(200, 29);
-            this.txtgsRemark.TabIndex = 4;
-            this.txtgsRemark.Tag = "gsRemark";
+            this.txtRemark.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtRemark.Location = new System.Drawing.Point(390, 300);
+            this.txtRemark.Name = "txtRemark";
+            this.txtRemark.Size = new System.Drawing.Size(200, 29);
+            this.txtRemark.TabIndex = 4;
             // 
-            // txtgsNo
+            // txtNo
             // 
-            this.txtgsNo.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txtgsNo.Location = new System.Drawing.Point(90, 335);
-            this.txtgsNo.Name = "txtgsNo";
-            this.txtgsNo.Size = new System.Drawing.Size(200, 29);
-            this.txtgsNo.TabIndex = 5;
-            this.txtgsNo.Tag = "gsNo";
-            this.txtgsNo.ReadOnly = true;
+            this.txtNo.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtNo.Location = new System.Drawing.Point(90, 335);
+            this.txtNo.Name = "txtNo";
+            this.txtNo.Size = new System.Drawing.Size(200, 29);
+            this.txtNo.TabIndex = 5;
+            this.txtNo.ReadOnly = true;
             // 
             // txtid
             // 
@@ -175,24 +164,14 @@ namespace IxsaRen
             this.txtid.Tag = "id";
             this.txtid.Visible = false;
             // 
-            // txtgsGcNo
-            // 
-            this.txtgsGcNo.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txtgsGcNo.Location = new System.Drawing.Point(500, 335);
-            this.txtgsGcNo.Name = "txtgsGcNo";
-            this.txtgsGcNo.Size = new System.Drawing.Size(200, 29);
-            this.txtgsGcNo.TabIndex = 7;
-            this.txtgsGcNo.Tag = "gsGcNo";
-            this.txtgsGcNo.Visible = false;
-            // 
             // uiLabel1
             // 
             this.uiLabel1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.uiLabel1.Location = new System.Drawing.Point(10, 265);
             this.uiLabel1.Name = "uiLabel1";
             this.uiLabel1.Size = new System.Drawing.Size(78, 29);
-            this.uiLabel1.TabIndex = 8;
-            this.uiLabel1.Text = "小类名称";
+            this.uiLabel1.TabIndex = 7;
+            this.uiLabel1.Text = "名称";
             this.uiLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // uiLabel2
@@ -201,7 +180,7 @@ namespace IxsaRen
             this.uiLabel2.Location = new System.Drawing.Point(310, 265);
             this.uiLabel2.Name = "uiLabel2";
             this.uiLabel2.Size = new System.Drawing.Size(78, 29);
-            this.uiLabel2.TabIndex = 9;
+            this.uiLabel2.TabIndex = 8;
             this.uiLabel2.Text = "拼音码";
             this.uiLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -211,7 +190,7 @@ namespace IxsaRen
             this.uiLabel3.Location = new System.Drawing.Point(10, 300);
             this.uiLabel3.Name = "uiLabel3";
             this.uiLabel3.Size = new System.Drawing.Size(78, 29);
-            this.uiLabel3.TabIndex = 10;
+            this.uiLabel3.TabIndex = 9;
             this.uiLabel3.Text = "排序";
             this.uiLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -221,7 +200,7 @@ namespace IxsaRen
             this.uiLabel4.Location = new System.Drawing.Point(310, 300);
             this.uiLabel4.Name = "uiLabel4";
             this.uiLabel4.Size = new System.Drawing.Size(78, 29);
-            this.uiLabel4.TabIndex = 11;
+            this.uiLabel4.TabIndex = 10;
             this.uiLabel4.Text = "备注";
             this.uiLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -231,7 +210,7 @@ namespace IxsaRen
             this.uiLabel5.Location = new System.Drawing.Point(10, 335);
             this.uiLabel5.Name = "uiLabel5";
             this.uiLabel5.Size = new System.Drawing.Size(78, 29);
-            this.uiLabel5.TabIndex = 12;
+            this.uiLabel5.TabIndex = 11;
             this.uiLabel5.Text = "编号";
             this.uiLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -243,7 +222,7 @@ namespace IxsaRen
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(100, 30);
             this.btnAdd.Symbol = 61543;
-            this.btnAdd.TabIndex = 13;
+            this.btnAdd.TabIndex = 12;
             this.btnAdd.Text = "添加";
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
@@ -255,7 +234,7 @@ namespace IxsaRen
             this.btnModify.Name = "btnModify";
             this.btnModify.Size = new System.Drawing.Size(100, 30);
             this.btnModify.Symbol = 61508;
-            this.btnModify.TabIndex = 14;
+            this.btnModify.TabIndex = 13;
             this.btnModify.Text = "修改";
             this.btnModify.Click += new System.EventHandler(this.btnModify_Click);
             // 
@@ -267,22 +246,21 @@ namespace IxsaRen
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new System.Drawing.Size(100, 30);
             this.btnDelete.Symbol = 61544;
-            this.btnDelete.TabIndex = 15;
+            this.btnDelete.TabIndex = 14;
             this.btnDelete.Text = "删除";
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
-            // FGoodsSectionView
+            // FGoodsBasicView
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(600, 420);
             this.Controls.Add(this.dgv);
-            this.Controls.Add(this.txtgsName);
-            this.Controls.Add(this.txtgsChinese);
-            this.Controls.Add(this.txtgsSort);
-            this.Controls.Add(this.txtgsRemark);
-            this.Controls.Add(this.txtgsNo);
+            this.Controls.Add(this.txtName);
+            this.Controls.Add(this.txtChinese);
+            this.Controls.Add(this.txtSort);
+            this.Controls.Add(this.txtRemark);
+            this.Controls.Add(this.txtNo);
             this.Controls.Add(this.txtid);
-            this.Controls.Add(this.txtgsGcNo);
             this.Controls.Add(this.uiLabel1);
             this.Controls.Add(this.uiLabel2);
             this.Controls.Add(this.uiLabel3);
@@ -291,9 +269,8 @@ namespace IxsaRen
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.btnModify);
             this.Controls.Add(this.btnDelete);
-            this.Name = "FGoodsSectionView";
-            this.Text = "商品小类";
-            this.Load += new System.EventHandler(this.FGoodsSectionView_Load);
+            this.Name = "FGoodsBasicView";
+            this.Load += new System.EventHandler(this.FGoodsBasicView_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
             this.ResumeLayout(false);
 
@@ -302,19 +279,18 @@ namespace IxsaRen
         #endregion
 
         private UIDataGridView dgv;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gsName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gsChinese;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gsSort;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gsRemark;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gsNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colChinese;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colSort;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colRemark;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colNo;
         private System.Windows.Forms.DataGridViewTextBoxColumn id;
-        private UITextBox txtgsName;
-        private UITextBox txtgsChinese;
-        private UITextBox txtgsSort;
-        private UITextBox txtgsRemark;
-        private UITextBox txtgsNo;
+        private UITextBox txtName;
+        private UITextBox txtChinese;
+        private UITextBox txtSort;
+        private UITextBox txtRemark;
+        private UITextBox txtNo;
         private UITextBox txtid;
-        private UITextBox txtgsGcNo;
         private UILabel uiLabel1;
         private UILabel uiLabel2;
         private UILabel uiLabel3;

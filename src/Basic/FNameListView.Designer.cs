@@ -1,6 +1,6 @@
 namespace IxsaRen.Basic
 {
-    partial class FDepartmentView
+    partial class FNameListView<T>
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -24,17 +24,17 @@ namespace IxsaRen.Basic
         private void InitializeComponent()
         {
             this.dgv = new Sunny.UI.UIDataGridView();
-            this.dtName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dtChinese = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dtRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colChinese = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.id = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dtNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.uiLabel1 = new Sunny.UI.UILabel();
             this.uiLabel2 = new Sunny.UI.UILabel();
             this.uiLabel3 = new Sunny.UI.UILabel();
-            this.txtdtName = new Sunny.UI.UITextBox();
-            this.txtdtChinese = new Sunny.UI.UITextBox();
-            this.txtdtRemark = new Sunny.UI.UITextBox();
+            this.txtName = new Sunny.UI.UITextBox();
+            this.txtChinese = new Sunny.UI.UITextBox();
+            this.txtRemark = new Sunny.UI.UITextBox();
             this.btnAdd = new Sunny.UI.UISymbolButton();
             this.btnModify = new Sunny.UI.UISymbolButton();
             this.btnDelete = new Sunny.UI.UISymbolButton();
@@ -49,11 +49,11 @@ namespace IxsaRen.Basic
             this.dgv.BackgroundColor = System.Drawing.Color.White;
             this.dgv.ColumnHeadersHeight = 32;
             this.dgv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dtName,
-            this.dtChinese,
-            this.dtRemark,
+            this.colName,
+            this.colChinese,
+            this.colRemark,
             this.id,
-            this.dtNo});
+            this.colNo});
             this.dgv.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dgv.Location = new System.Drawing.Point(3, 38);
             this.dgv.MultiSelect = false;
@@ -67,26 +67,26 @@ namespace IxsaRen.Basic
             this.dgv.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             this.dgv.SelectionChanged += new System.EventHandler(this.dgv_SelectionChanged);
             // 
-            // dtName
+            // colName
             // 
-            this.dtName.DataPropertyName = "dtName";
-            this.dtName.HeaderText = "部门名称";
-            this.dtName.Name = "dtName";
-            this.dtName.ReadOnly = true;
+            this.colName.DataPropertyName = "Name";
+            this.colName.HeaderText = "名称";
+            this.colName.Name = "colName";
+            this.colName.ReadOnly = true;
             // 
-            // dtChinese
+            // colChinese
             // 
-            this.dtChinese.DataPropertyName = "dtChinese";
-            this.dtChinese.HeaderText = "拼音码";
-            this.dtChinese.Name = "dtChinese";
-            this.dtChinese.ReadOnly = true;
+            this.colChinese.DataPropertyName = "Chinese";
+            this.colChinese.HeaderText = "拼音码";
+            this.colChinese.Name = "colChinese";
+            this.colChinese.ReadOnly = true;
             // 
-            // dtRemark
+            // colRemark
             // 
-            this.dtRemark.DataPropertyName = "dtRemark";
-            this.dtRemark.HeaderText = "备注";
-            this.dtRemark.Name = "dtRemark";
-            this.dtRemark.ReadOnly = true;
+            this.colRemark.DataPropertyName = "Remark";
+            this.colRemark.HeaderText = "备注";
+            this.colRemark.Name = "colRemark";
+            this.colRemark.ReadOnly = true;
             // 
             // id
             // 
@@ -96,13 +96,13 @@ namespace IxsaRen.Basic
             this.id.ReadOnly = true;
             this.id.Visible = false;
             // 
-            // dtNo
+            // colNo
             // 
-            this.dtNo.DataPropertyName = "dtNo";
-            this.dtNo.HeaderText = "部门编号";
-            this.dtNo.Name = "dtNo";
-            this.dtNo.ReadOnly = true;
-            this.dtNo.Visible = false;
+            this.colNo.DataPropertyName = "No";
+            this.colNo.HeaderText = "编号";
+            this.colNo.Name = "colNo";
+            this.colNo.ReadOnly = true;
+            this.colNo.Visible = false;
             // 
             // uiLabel1
             // 
@@ -111,7 +111,7 @@ namespace IxsaRen.Basic
             this.uiLabel1.Name = "uiLabel1";
             this.uiLabel1.Size = new System.Drawing.Size(80, 23);
             this.uiLabel1.TabIndex = 1;
-            this.uiLabel1.Text = "部门名称";
+            this.uiLabel1.Text = "名称";
             this.uiLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.uiLabel1.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             // 
@@ -137,39 +137,39 @@ namespace IxsaRen.Basic
             this.uiLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.uiLabel3.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             // 
-            // txtdtName
+            // txtName
             // 
-            this.txtdtName.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.txtdtName.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txtdtName.Location = new System.Drawing.Point(95, 307);
-            this.txtdtName.Name = "txtdtName";
-            this.txtdtName.Size = new System.Drawing.Size(200, 29);
-            this.txtdtName.TabIndex = 2;
-            this.txtdtName.Tag = "dtName";
-            this.txtdtName.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
-            this.txtdtName.TextChanged += new System.EventHandler(this.txtdtName_TextChanged);
+            this.txtName.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtName.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtName.Location = new System.Drawing.Point(95, 307);
+            this.txtName.Name = "txtName";
+            this.txtName.Size = new System.Drawing.Size(200, 29);
+            this.txtName.TabIndex = 2;
+            this.txtName.Tag = "Name";
+            this.txtName.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.txtName.TextChanged += new System.EventHandler(this.txtName_TextChanged);
             // 
-            // txtdtChinese
+            // txtChinese
             // 
-            this.txtdtChinese.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.txtdtChinese.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txtdtChinese.Location = new System.Drawing.Point(395, 307);
-            this.txtdtChinese.Name = "txtdtChinese";
-            this.txtdtChinese.Size = new System.Drawing.Size(200, 29);
-            this.txtdtChinese.TabIndex = 4;
-            this.txtdtChinese.Tag = "dtChinese";
-            this.txtdtChinese.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.txtChinese.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtChinese.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtChinese.Location = new System.Drawing.Point(395, 307);
+            this.txtChinese.Name = "txtChinese";
+            this.txtChinese.Size = new System.Drawing.Size(200, 29);
+            this.txtChinese.TabIndex = 4;
+            this.txtChinese.Tag = "Chinese";
+            this.txtChinese.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             // 
-            // txtdtRemark
+            // txtRemark
             // 
-            this.txtdtRemark.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.txtdtRemark.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txtdtRemark.Location = new System.Drawing.Point(95, 347);
-            this.txtdtRemark.Name = "txtdtRemark";
-            this.txtdtRemark.Size = new System.Drawing.Size(500, 29);
-            this.txtdtRemark.TabIndex = 6;
-            this.txtdtRemark.Tag = "dtRemark";
-            this.txtdtRemark.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.txtRemark.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtRemark.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtRemark.Location = new System.Drawing.Point(95, 347);
+            this.txtRemark.Name = "txtRemark";
+            this.txtRemark.Size = new System.Drawing.Size(500, 29);
+            this.txtRemark.TabIndex = 6;
+            this.txtRemark.Tag = "Remark";
+            this.txtRemark.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             // 
             // btnAdd
             // 
@@ -210,24 +210,24 @@ namespace IxsaRen.Basic
             this.btnDelete.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
-            // FDepartmentView
+            // FNameListView
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(600, 435);
             this.Controls.Add(this.dgv);
             this.Controls.Add(this.uiLabel1);
-            this.Controls.Add(this.txtdtName);
+            this.Controls.Add(this.txtName);
             this.Controls.Add(this.uiLabel2);
-            this.Controls.Add(this.txtdtChinese);
+            this.Controls.Add(this.txtChinese);
             this.Controls.Add(this.uiLabel3);
-            this.Controls.Add(this.txtdtRemark);
+            this.Controls.Add(this.txtRemark);
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.btnModify);
             this.Controls.Add(this.btnDelete);
-            this.Name = "FDepartmentView";
-            this.Text = "部门";
+            this.Name = "FNameListView";
+            this.Text = "";
             this.ZoomScaleRect = new System.Drawing.Rectangle(19, 19, 600, 435);
-            this.Load += new System.EventHandler(this.FDepartmentView_Load);
+            this.Load += new System.EventHandler(this.FNameListView_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
             this.ResumeLayout(false);
 
@@ -235,18 +235,18 @@ namespace IxsaRen.Basic
 
         #endregion
 
-        private Sunny.UI.UIDataGridView dgv;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dtName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dtChinese;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dtRemark;
+        protected Sunny.UI.UIDataGridView dgv;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colChinese;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colRemark;
         private System.Windows.Forms.DataGridViewTextBoxColumn id;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dtNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colNo;
         private Sunny.UI.UILabel uiLabel1;
         private Sunny.UI.UILabel uiLabel2;
         private Sunny.UI.UILabel uiLabel3;
-        private Sunny.UI.UITextBox txtdtName;
-        private Sunny.UI.UITextBox txtdtChinese;
-        private Sunny.UI.UITextBox txtdtRemark;
+        private Sunny.UI.UITextBox txtName;
+        private Sunny.UI.UITextBox txtChinese;
+        protected Sunny.UI.UITextBox txtRemark;
         private Sunny.UI.UISymbolButton btnAdd;
         private Sunny.UI.UISymbolButton btnModify;
         private Sunny.UI.UISymbolButton btnDelete;
