@@ -1,4 +1,4 @@
-// Stand-in for SQL Server written for the IxsaRen project: a TDS front end over SQLite (for tests only).
+// Stand-in for SQL Server written for the IxsaRen project: a TDS front end over SQLite (for the tests and ./start).
 // Usage: dotnet SqlServer.dll --db <file.db> [--port 1433] [--schema <script.sql>]
 //   (or positionally: <port> <file.db> [script.sql]). A missing db file is created by running the schema
 //   script (T-SQL, batches separated by lines holding only GO); an existing one is used as it is.
