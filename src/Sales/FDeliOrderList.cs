@@ -1,174 +1,27 @@
-using IxsaRen.Models;
-using IxsaRen.Utils;
-using Sunny.UI;
-using System;
-using System.Windows.Forms;
-
 namespace IxsaRen.Sales
 {
     /// <summary>
     /// 销售订单
     /// </summary>
-    public partial class FDeliOrderList : TemplateList
+    public class FDeliOrderList : FDeliverList
     {
-        public FDeliOrderList()
+        public FDeliOrderList() : base("2")
         {
-            InitializeComponent();
-            dgv.AutoGenerateColumns = false;
-            dgv.ScrollBarHandleWidth = GlobalValues.ScrollBarHandleWidth;
+            this.Name = "FDeliOrderList";
+            this.Symbol = 61562;
+            this.Text = "销售订单";
+            dmDate.Visible = true;
+            dgv.Columns["dmNo"].HeaderText = "订单编号";
+            dgv.Columns["dmDeliverDate"].HeaderText = "交货日期";
+            dgv.Columns["dmQuantity"].HeaderText = "订货数量";
+            dgv.Columns["dmMoney"].HeaderText = "订货金额";
             GetDgvColumn.getColumn(dgv, cboColumn);
-            QueryCondition.condition(cboCondition, txtValue);
         }
 
-        //订单（dmCategory='2'），条件写在最后一个 JOIN 上，查询时由 QueryData 追加 WHERE
-        string SQL = @"SELECT dm.id,(CASE dmAudit WHEN '1' THEN '是' ELSE '否' END) AS dmAudit,
-                    dm.dmNo,dm.dmDate,dm.dmDeliverDate,sm.smName,dm.dmQuantity,dm.dmMoney,dm.dmRemark,em.emName as emName0
-                    FROM DeliverMstr AS dm
-                    INNER JOIN SupplierMaster AS sm ON dm.dmClient = sm.smNO
-                    INNER JOIN Employee AS em ON dm.dmHandler = em.emNo
-                    AND dm.dmCategory='2'";
-
-        string OrderBy = " ORDER BY dmNo DESC";
-
-        private void loadDate()
+        protected override void ShowEditor(string sendVal)
         {
-            dgv.DataSource = DBHelper.ExecuteTable(SQL + OrderBy);
-        }
-
-        private void FDeliOrderList_Initialize(object sender, EventArgs e)
-        {
-            loadDate();
-            FooterSum();
-        }
-
-        private void btnAdd_Click(object sender, EventArgs e)
-        {
-            FDeliOrderAddModify view = new FDeliOrderAddModify() { sendVal = "1&&" };
+            FDeliOrderAddModify view = new FDeliOrderAddModify() { sendVal = sendVal };
             view.ShowDialog();
-            loadDate();
-            FooterSum();
-        }
-
-        private void btnModify_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count <= 0)
-            {
-                ShowWarningDialog(Msg.notSelect);
-                return;
-            }
-            FDeliOrderAddModify view = new FDeliOrderAddModify() { sendVal = "0&" + dgv.SelectedRows[0].Cells["id"].Value.ToString() + "&" };
-            view.ShowDialog();
-            loadDate();
-            FooterSum();
-        }
-
-        private void btnDelete_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count <= 0)
-            {
-                ShowWarningDialog(Msg.notSelect);
-                return;
-            }
-            if (dgv.SelectedRows[0].Cells["dmAudit"].Value.ToString() == "是")
-            {
-                ShowWarningDialog(Msg.DontDelete);
-                return;
-            }
-            if (ShowAskDialog(Msg.delQuery))
-            {
-                //先删明细，再删主表
-                string dmNo = dgv.SelectedRows[0].Cells["dmNo"].Value.ToString();
-                ModelQuery.DelRow<DeliverDetail>("ddDmNo", dmNo);
-                int count = ModelDelete.DelRow<DeliverMstr>((int)dgv.SelectedRows[0].Cells["id"].Value);
-                if (Msg.delMsg(this, count))
-                {
-                    dgv.Rows.Remove(dgv.SelectedRows[0]);
-                }
-            }
-            FooterSum();
-        }
-
-        private void btnExport_Click(object sender, EventArgs e)
-        {
-            if (dgv.Rows.Count <= 0)
-            {
-                ShowWarningDialog(Msg.notSelect);
-                return;
-            }
-            DataGridViewToExcel.DgvToTable(dgv, this.Text);
-        }
-
-        private void btnReport_Click(object sender, EventArgs e)
-        {
-            if (dgv.SelectedRows.Count <= 0)
-            {
-                ShowWarningDialog(Msg.notSelect);
-                return;
-            }
-            FReport view = new FReport() { sendVal = "Deliver2&" + dgv.SelectedRows[0].Cells["dmNo"].Value.ToString() + "&" };
-            view.ShowDialog();
-        }
-
-        private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            btnModify.PerformClick();
-        }
-
-        /// <summary>
-        /// 查询方法
-        /// </summary>
-        private void Query()
-        {
-            string keyField = cboColumn.SelectedValue.ToString();
-            string keyWord = txtValue.Text.Trim();
-            string condition = cboCondition.SelectedValue.ToString();
-            string str = EmployeeColumn.ColumnName(keyField);
-            if (!string.IsNullOrEmpty(str))
-            {
-                keyField = str;
-            }
-            string str1 = AuditState.audit(keyField, keyWord);
-            if (!string.IsNullOrEmpty(str1))
-            {
-                keyWord = str1;
-            }
-            dgv.DataSource = QueryData.query(SQL, keyField, condition, keyWord, OrderBy);
-            FooterSum();
-        }
-
-        private void txtValue_ButtonClick(object sender, EventArgs e)
-        {
-            Query();
-        }
-
-        private void txtValue_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                Query();
-            }
-        }
-
-        private void dgv_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
-        {
-            dgvLine.LineNumber(dgv, e);
-        }
-
-        /// <summary>
-        /// 底部合计
-        /// </summary>
-        private void FooterSum()
-        {
-            decimal sum1 = 0;
-            decimal sum2 = 0;
-            for (int i = 0; i < dgv.RowCount; i++)
-            {
-                sum1 += Convert.ToDecimal(dgv.Rows[i].Cells["dmQuantity"].Value);
-                sum2 += Convert.ToDecimal(dgv.Rows[i].Cells["dmMoney"].Value);
-            }
-            dgvFooter["dmNo"] = "合计：";
-            dgvFooter["dmQuantity"] = sum1.ToString(GlobalValues.DecimalPlaces);
-            dgvFooter["dmMoney"] = sum2.ToString(GlobalValues.DecimalPlaces);
         }
     }
 }

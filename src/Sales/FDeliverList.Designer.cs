@@ -35,11 +35,13 @@ namespace IxsaRen.Sales
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgvFooter = new Sunny.UI.UIDataGridViewFooter();
             this.dgv = new Sunny.UI.UIDataGridView();
             this.dmAudit = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dmNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dmDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dmDeliverDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.smName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dmQuantity = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -101,6 +103,7 @@ namespace IxsaRen.Sales
             this.dgv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dmAudit,
             this.dmNo,
+            this.dmDate,
             this.dmDeliverDate,
             this.smName,
             this.dmQuantity,
@@ -139,6 +142,17 @@ namespace IxsaRen.Sales
             this.dmNo.HeaderText = "出库编号";
             this.dmNo.Name = "dmNo";
             this.dmNo.ReadOnly = true;
+            // 
+            // dmDate
+            // 
+            this.dmDate.DataPropertyName = "dmDate";
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle7.Format = "d";
+            this.dmDate.DefaultCellStyle = dataGridViewCellStyle7;
+            this.dmDate.HeaderText = "订货日期";
+            this.dmDate.Name = "dmDate";
+            this.dmDate.ReadOnly = true;
+            this.dmDate.Visible = false;
             // 
             // dmDeliverDate
             // 
@@ -227,6 +241,7 @@ namespace IxsaRen.Sales
 
         private UIDataGridViewFooter dgvFooter;
         protected UIDataGridView dgv;
+        protected System.Windows.Forms.DataGridViewTextBoxColumn dmDate;
         private System.Windows.Forms.DataGridViewTextBoxColumn dmAudit;
         private System.Windows.Forms.DataGridViewTextBoxColumn dmNo;
         private System.Windows.Forms.DataGridViewTextBoxColumn dmDeliverDate;

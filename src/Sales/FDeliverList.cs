@@ -8,12 +8,12 @@ using System.Windows.Forms;
 namespace IxsaRen.Sales
 {
     /// <summary>
-    /// 销售出库（销售退货 FSalesReturnList 同此页，单据类别不同）
+    /// 销售出库（销售退货 FSalesReturnList、销售订单 FDeliOrderList 同此页，单据类别不同）
     /// </summary>
     public partial class FDeliverList : TemplateList
     {
         /// <summary>
-        /// 单据类别 1:出库单 0:退货单
+        /// 单据类别 1:出库单 0:退货单 2:订单
         /// </summary>
         private readonly string category;
 
@@ -33,7 +33,7 @@ namespace IxsaRen.Sales
 
         //单据类别写在最后一个 JOIN 上，查询时由 QueryData 追加 WHERE
         string SQL = @"SELECT dm.id,(CASE dmAudit WHEN '1' THEN '是' ELSE '否' END) AS dmAudit,
-                    dm.dmNo,dm.dmDeliverDate,sm.smName,dm.dmQuantity,dm.dmMoney,dm.dmRemark,em.emName as emName0
+                    dm.dmNo,dm.dmDate,dm.dmDeliverDate,sm.smName,dm.dmQuantity,dm.dmMoney,dm.dmRemark,em.emName as emName0
                     FROM DeliverMstr AS dm
                     INNER JOIN SupplierMaster AS sm ON dm.dmClient = sm.smNO
                     INNER JOIN Employee AS em ON dm.dmHandler = em.emNo
