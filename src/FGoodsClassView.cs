@@ -1,3 +1,4 @@
+using IxsaRen.Basic;
 using IxsaRen.Models;
 
 namespace IxsaRen
@@ -5,18 +6,18 @@ namespace IxsaRen
     /// <summary>
     /// 商品大类：列表选中记录显示在下方，添加按下方内容新增，修改按下方内容更新所选记录
     /// </summary>
-    public class FGoodsClassView : FGoodsBasicView<GoodsClass>
+    public class FGoodsClassView : FNameListView<GoodsClass>
     {
-        public FGoodsClassView() : base("gc", "大类", "gmClass")
+        public FGoodsClassView() : base("gc", "大类")
         {
-            this.Name = "FGoodsClassView";
             this.Text = "商品大类";
+            ShowSort();
         }
 
         // 商品或小类使用中的大类不可删除
         protected override bool InUse(string no)
         {
-            return base.InUse(no) || ModelQuery.FindRow<GoodsSection>("gsGcNo", no) > 0;
+            return ModelQuery.FindRow<GoodsMaster>("gmClass", no) > 0 || ModelQuery.FindRow<GoodsSection>("gsGcNo", no) > 0;
         }
     }
 }

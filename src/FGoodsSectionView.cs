@@ -1,3 +1,4 @@
+using IxsaRen.Basic;
 using IxsaRen.Models;
 using Sunny.UI;
 using System;
@@ -9,7 +10,7 @@ namespace IxsaRen
     /// <summary>
     /// 商品小类：列表选中记录显示在下方，添加按下方内容新增，修改按下方内容更新所选记录
     /// </summary>
-    public class FGoodsSectionView : FGoodsBasicView<GoodsSection>
+    public class FGoodsSectionView : FNameListView<GoodsSection>
     {
         private string gcNo = "";
         public string sendVal = "";
@@ -17,8 +18,7 @@ namespace IxsaRen
         // 所属大类编号，新增时随其他输入框取值
         private readonly UITextBox txtgsGcNo;
 
-        // 商品使用中的小类不可删除
-        public FGoodsSectionView() : base("gs", "小类", "gmSection")
+        public FGoodsSectionView() : base("gs", "小类")
         {
             txtgsGcNo = new UITextBox
             {
@@ -30,8 +30,14 @@ namespace IxsaRen
                 Visible = false
             };
             this.Controls.Add(txtgsGcNo);
-            this.Name = "FGoodsSectionView";
             this.Text = "商品小类";
+            ShowSort();
+        }
+
+        // 商品使用中的小类不可删除
+        protected override bool InUse(string no)
+        {
+            return ModelQuery.FindRow<GoodsMaster>("gmSection", no) > 0;
         }
 
         protected override void OnLoad(EventArgs e)

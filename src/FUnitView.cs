@@ -1,3 +1,4 @@
+using IxsaRen.Basic;
 using IxsaRen.Models;
 
 namespace IxsaRen
@@ -5,13 +6,18 @@ namespace IxsaRen
     /// <summary>
     /// 计量单位：列表选中记录显示在下方，添加按下方内容新增，修改按下方内容更新所选记录
     /// </summary>
-    public class FUnitView : FGoodsBasicView<GoodsUnit>
+    public class FUnitView : FNameListView<GoodsUnit>
     {
-        // 商品使用中的单位不可删除
-        public FUnitView() : base("du", "单位", "gmUnit")
+        public FUnitView() : base("du", "单位")
         {
-            this.Name = "FUnitView";
             this.Text = "计量单位";
+            ShowSort();
+        }
+
+        // 商品使用中的单位不可删除
+        protected override bool InUse(string no)
+        {
+            return ModelQuery.FindRow<GoodsMaster>("gmUnit", no) > 0;
         }
     }
 }

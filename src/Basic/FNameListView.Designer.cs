@@ -26,6 +26,7 @@ namespace IxsaRen.Basic
             this.dgv = new Sunny.UI.UIDataGridView();
             this.colName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colChinese = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colSort = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colRemark = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -35,6 +36,10 @@ namespace IxsaRen.Basic
             this.txtName = new Sunny.UI.UITextBox();
             this.txtChinese = new Sunny.UI.UITextBox();
             this.txtRemark = new Sunny.UI.UITextBox();
+            this.uiLabel4 = new Sunny.UI.UILabel();
+            this.txtSort = new Sunny.UI.UITextBox();
+            this.uiLabel5 = new Sunny.UI.UILabel();
+            this.txtNo = new Sunny.UI.UITextBox();
             this.btnAdd = new Sunny.UI.UISymbolButton();
             this.btnModify = new Sunny.UI.UISymbolButton();
             this.btnDelete = new Sunny.UI.UISymbolButton();
@@ -51,6 +56,7 @@ namespace IxsaRen.Basic
             this.dgv.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.colName,
             this.colChinese,
+            this.colSort,
             this.colRemark,
             this.id,
             this.colNo});
@@ -80,6 +86,14 @@ namespace IxsaRen.Basic
             this.colChinese.HeaderText = "拼音码";
             this.colChinese.Name = "colChinese";
             this.colChinese.ReadOnly = true;
+            // 
+            // colSort：商品资料才显示（ShowSort）
+            // 
+            this.colSort.DataPropertyName = "Sort";
+            this.colSort.HeaderText = "排序";
+            this.colSort.Name = "colSort";
+            this.colSort.ReadOnly = true;
+            this.colSort.Visible = false;
             // 
             // colRemark
             // 
@@ -171,6 +185,57 @@ namespace IxsaRen.Basic
             this.txtRemark.Tag = "Remark";
             this.txtRemark.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             // 
+            // uiLabel4、txtSort、uiLabel5、txtNo：商品资料才显示（ShowSort），Tag 到时再按字段设
+            // 
+            this.uiLabel4.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.uiLabel4.Location = new System.Drawing.Point(10, 390);
+            this.uiLabel4.Name = "uiLabel4";
+            this.uiLabel4.Size = new System.Drawing.Size(80, 23);
+            this.uiLabel4.TabIndex = 7;
+            this.uiLabel4.Text = "排序";
+            this.uiLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.uiLabel4.Visible = false;
+            this.uiLabel4.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // txtSort
+            // 
+            this.txtSort.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtSort.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtSort.Location = new System.Drawing.Point(95, 387);
+            this.txtSort.Name = "txtSort";
+            this.txtSort.Size = new System.Drawing.Size(200, 29);
+            this.txtSort.TabIndex = 8;
+            this.txtSort.Tag = "";
+            this.txtSort.Text = "0";
+            this.txtSort.Type = Sunny.UI.UITextBox.UIEditType.Integer;
+            this.txtSort.Visible = false;
+            this.txtSort.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // uiLabel5
+            // 
+            this.uiLabel5.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.uiLabel5.Location = new System.Drawing.Point(310, 390);
+            this.uiLabel5.Name = "uiLabel5";
+            this.uiLabel5.Size = new System.Drawing.Size(80, 23);
+            this.uiLabel5.TabIndex = 9;
+            this.uiLabel5.Text = "编号";
+            this.uiLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.uiLabel5.Visible = false;
+            this.uiLabel5.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
+            // txtNo
+            // 
+            this.txtNo.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.txtNo.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtNo.Location = new System.Drawing.Point(395, 387);
+            this.txtNo.Name = "txtNo";
+            this.txtNo.ReadOnly = true;
+            this.txtNo.Size = new System.Drawing.Size(200, 29);
+            this.txtNo.TabIndex = 10;
+            this.txtNo.Tag = "";
+            this.txtNo.Visible = false;
+            this.txtNo.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            // 
             // btnAdd
             // 
             this.btnAdd.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -179,7 +244,7 @@ namespace IxsaRen.Basic
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(100, 32);
             this.btnAdd.Symbol = 61543;
-            this.btnAdd.TabIndex = 7;
+            this.btnAdd.TabIndex = 12;
             this.btnAdd.Text = "添加";
             this.btnAdd.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
@@ -192,7 +257,7 @@ namespace IxsaRen.Basic
             this.btnModify.Name = "btnModify";
             this.btnModify.Size = new System.Drawing.Size(100, 32);
             this.btnModify.Symbol = 61508;
-            this.btnModify.TabIndex = 8;
+            this.btnModify.TabIndex = 13;
             this.btnModify.Text = "修改";
             this.btnModify.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             this.btnModify.Click += new System.EventHandler(this.btnModify_Click);
@@ -205,7 +270,7 @@ namespace IxsaRen.Basic
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new System.Drawing.Size(100, 32);
             this.btnDelete.Symbol = 61544;
-            this.btnDelete.TabIndex = 9;
+            this.btnDelete.TabIndex = 14;
             this.btnDelete.Text = "删除";
             this.btnDelete.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
@@ -221,6 +286,10 @@ namespace IxsaRen.Basic
             this.Controls.Add(this.txtChinese);
             this.Controls.Add(this.uiLabel3);
             this.Controls.Add(this.txtRemark);
+            this.Controls.Add(this.uiLabel4);
+            this.Controls.Add(this.txtSort);
+            this.Controls.Add(this.uiLabel5);
+            this.Controls.Add(this.txtNo);
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.btnModify);
             this.Controls.Add(this.btnDelete);
@@ -238,6 +307,7 @@ namespace IxsaRen.Basic
         protected Sunny.UI.UIDataGridView dgv;
         private System.Windows.Forms.DataGridViewTextBoxColumn colName;
         private System.Windows.Forms.DataGridViewTextBoxColumn colChinese;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colSort;
         private System.Windows.Forms.DataGridViewTextBoxColumn colRemark;
         private System.Windows.Forms.DataGridViewTextBoxColumn id;
         private System.Windows.Forms.DataGridViewTextBoxColumn colNo;
@@ -247,6 +317,10 @@ namespace IxsaRen.Basic
         private Sunny.UI.UITextBox txtName;
         private Sunny.UI.UITextBox txtChinese;
         protected Sunny.UI.UITextBox txtRemark;
+        private Sunny.UI.UILabel uiLabel4;
+        private Sunny.UI.UITextBox txtSort;
+        private Sunny.UI.UILabel uiLabel5;
+        private Sunny.UI.UITextBox txtNo;
         private Sunny.UI.UISymbolButton btnAdd;
         private Sunny.UI.UISymbolButton btnModify;
         private Sunny.UI.UISymbolButton btnDelete;

@@ -1,14 +1,17 @@
 using IxsaRen.Models;
+using IxsaRen.Utils;
 using Sunny.UI;
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace IxsaRen.Basic
 {
     /// <summary>
     /// 名称、拼音码、备注三项的基础资料：列表和编辑框，添加、修改、删除。
-    /// 部门、职务、岗位、仓库共用本窗口；列、编辑框的名称和 Tag 由字段前缀（dt、du、pt、wh）加
-    /// Name、Chinese、Remark、No 组成，与表的字段同名，VToM 按编辑框的 Tag 取值。
+    /// 部门、职务、岗位、仓库，以及商品的计量单位、大类、小类（另显示排序，见 ShowSort）共用本窗口；
+    /// 列、编辑框的名称和 Tag 由字段前缀（dt、du、pt、wh、gc、gs）加
+    /// Name、Chinese、Remark、No、Sort 组成，与表的字段同名，VToM 按编辑框的 Tag 取值。
     /// </summary>
     public partial class FNameListView<T> : UIForm where T : new()
     {
@@ -35,8 +38,31 @@ namespace IxsaRen.Basic
             Field(colRemark, txtRemark, "Remark", "备注");
             colNo.Name = colNo.DataPropertyName = p + "No";
             colNo.HeaderText = caption + "编号";
+            colSort.Name = colSort.DataPropertyName = p + "Sort";
             Render();
             dgv.AutoGenerateColumns = false;
+        }
+
+        /// <summary>
+        /// 商品资料（计量单位、大类、小类）：列表显示排序列和行号，编辑框另有排序（可改）和编号（只读）
+        /// </summary>
+        protected void ShowSort()
+        {
+            colSort.Visible = true;
+            txtSort.Tag = p + "Sort";
+            txtNo.Tag = p + "No";
+            foreach (Control c in new Control[] { uiLabel4, txtSort, uiLabel5, txtNo })
+            {
+                c.Visible = true;
+            }
+            foreach (Control c in new Control[] { btnAdd, btnModify, btnDelete })
+            {
+                c.Top += 40;
+            }
+            ClientSize = new System.Drawing.Size(ClientSize.Width, ClientSize.Height + 40);
+            dgv.RowHeadersWidth = 51;
+            dgv.ScrollBarHandleWidth = GlobalValues.ScrollBarHandleWidth;
+            dgv.RowPostPaint += (sender, e) => dgvLine.LineNumber(dgv, e);
         }
 
         /// <summary>
@@ -68,7 +94,30 @@ namespace IxsaRen.Basic
         /// </summary>
         private void LoadData()
         {
-            dgv.DataSource = ModelQuery.ToTable<T>(null, p + "Sort,id");
+            dgv.DataSource = LoadTable();
+        }
+
+        /// <summary>
+        /// 列表数据，按排序列排列
+        /// </summary>
+        protected virtual DataTable LoadTable()
+        {
+            return ModelQuery.ToTable<T>(null, p + "Sort,id");
+        }
+
+        /// <summary>
+        /// 保存后重新加载，并选中编号为 no 的记录
+        /// </summary>
+        private void LoadData(string no)
+        {
+            LoadData();
+            foreach (DataGridViewRow row in dgv.Rows)
+            {
+                if (Convert.ToString(row.Cells[p + "No"].Value) == no)
+                {
+                    dgv.CurrentCell = row.Cells[p + "Name"];
+                }
+            }
         }
 
         /// <summary>
@@ -79,6 +128,8 @@ namespace IxsaRen.Basic
             txtName.Text = Convert.ToString(row.Cells[p + "Name"].Value);
             txtChinese.Text = Convert.ToString(row.Cells[p + "Chinese"].Value);
             txtRemark.Text = Convert.ToString(row.Cells[p + "Remark"].Value);
+            txtSort.Text = Convert.ToString(row.Cells[p + "Sort"].Value);
+            txtNo.Text = Convert.ToString(row.Cells[p + "No"].Value);
         }
 
         private void dgv_SelectionChanged(object sender, EventArgs e)
@@ -108,11 +159,13 @@ namespace IxsaRen.Basic
         private void btnAdd_Click(object sender, EventArgs e)
         {
             if (!CheckName()) return;
+            // 新编号也显示在编号框里（商品资料的编号框随其他编辑框取值）
+            string no = txtNo.Text = GetServerDateTime.getTimestamp();
             T M = new T();
-            typeof(T).GetProperty(p + "No").SetValue(M, GetServerDateTime.getTimestamp(), null);
+            typeof(T).GetProperty(p + "No").SetValue(M, no, null);
             M = this.VToM(M, "1");
             Msg.SaveMsg(this, ModelInsert.Insert(M));
-            LoadData();
+            LoadData(no);
         }
 
         private void btnModify_Click(object sender, EventArgs e)
@@ -123,11 +176,12 @@ namespace IxsaRen.Basic
                 return;
             }
             if (!CheckName()) return;
-            // 在原记录上改编辑框里的各项，编号和排序不变
+            // 在原记录上改编辑框里的各项，编号不变；排序只有显示排序框时才改
+            string no = Convert.ToString(dgv.SelectedRows[0].Cells[p + "No"].Value);
             T M = ModelQuery.Find<T>("id", (int)dgv.SelectedRows[0].Cells["id"].Value);
             M = this.VToM(M, "0");
             Msg.SaveMsg(this, ModelUpdate.UpdateDataTable(M));
-            LoadData();
+            LoadData(no);
         }
 
         private void btnDelete_Click(object sender, EventArgs e)

@@ -16,10 +16,10 @@ namespace IxsaRen.Basic
             ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
             this.SuspendLayout();
             // 
-            // dgv：备注列后插入默认、停用两列
+            // dgv：备注列（前有隐藏的排序列）后插入默认、停用两列
             // 
-            this.dgv.Columns.Insert(3, this.whDefault);
-            this.dgv.Columns.Insert(4, this.whActive);
+            this.dgv.Columns.Insert(4, this.whDefault);
+            this.dgv.Columns.Insert(5, this.whActive);
             // 
             // whDefault
             // 
