@@ -70,7 +70,7 @@ namespace IxsaRen.WarehouseManage
             if (ShowAskDialog(Msg.delQuery))
             {
                 string smNo = dgv.SelectedRows[0].Cells["smNo"].Value.ToString();
-                ModelDelete.DelRow<StockingDetail>("sdSmNo='" + smNo.Replace("'", "''") + "'");
+                ModelQuery.DelRow<StockingDetail>("sdSmNo", smNo);
                 int count = ModelDelete.DelRow<StockingMaster>((int)dgv.SelectedRows[0].Cells["id"].Value);
                 if (Msg.delMsg(this, count))
                 {
