@@ -30,25 +30,6 @@ namespace IxsaRen.Tests
                 if (!f.IsDisposed && f.Visible) f.Close();
             });
 
-        /// <summary>
-        /// Like Dialog, for a dialog opened from inside another dialog's handler: the test timer does not
-        /// tick again while its handler runs, so this one waits for the idle message loop instead.
-        /// </summary>
-        static void Nested<T>(Action<T> act) where T : Form
-        {
-            EventHandler idle = null;
-            idle = (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                Application.Idle -= idle;
-                try { act(f); }
-                catch (Exception ex) { errors.Add(ex); }
-                if (!f.IsDisposed && f.Visible) f.Close();
-            };
-            Application.Idle += idle;
-        }
-
         /// <summary>Clicks a button and rethrows what failed in the dialogs the click opened.</summary>
         static void Click(object form, string button)
         {
@@ -238,10 +219,10 @@ namespace IxsaRen.Tests
             Dialog<FDistrictView>(f =>
             {
                 DataGridView pro = Grid(f, "dgvPro"), city = Grid(f, "dgvCity"), regin = Grid(f, "dgvRegin");
-                Nested<FProvincesAddModify>(e => { Type(e, "txtproName", "河北"); Click(e, "btnOK"); });
+                Dialog<FProvincesAddModify>(e => { Type(e, "txtproName", "河北"); Click(e, "btnOK"); });
                 Click(f, "btnProAdd");
                 Select(pro, "proName", "河北");
-                Nested<FProvincesAddModify>(e => { Type(e, "txtproName", "河北省"); Click(e, "btnOK"); });
+                Dialog<FProvincesAddModify>(e => { Type(e, "txtproName", "河北省"); Click(e, "btnOK"); });
                 Click(f, "btnProModify");
                 Select(pro, "proName", "河北省");
                 Type(f, "txtctName", "石家庄");

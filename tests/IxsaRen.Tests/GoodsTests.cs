@@ -16,31 +16,19 @@ namespace IxsaRen.Tests
 
         public GoodsTests() { App.Fresh(); }
 
-        /// <summary>
-        /// Acts in a dialog when it opens, from the dialog's own message loop (the fixture's timer does not
-        /// tick again inside its handler, so a dialog this one opens would never be handled); a failure
-        /// there closes it and fails the test afterwards.
-        /// </summary>
+        /// <summary>Acts in a dialog when it opens; a failure there closes it and fails the test afterwards.</summary>
         void When<T>(Action<T> act) where T : Form =>
-            App.When<T>(f => f.BeginInvoke(new Action(() =>
+            App.When<T>(f =>
             {
                 try { act(f); }
                 catch (Exception e) { error = error ?? e; f.Close(); }
-            })));
+            });
 
         void Run(Action act)
         {
             App.Run(act);
             if (error != null) throw new Exception("in a dialog: " + error.Message, error);
         }
-
-        /// <summary>Chooses the page 商品 in the side menu (the group node bears the same text).</summary>
-        static FGoodsList OpenGoods(FMain main) => App.Run(() =>
-        {
-            main.AsideMenu.SelectedNode = Session.Nodes(main.AsideMenu.Nodes).First(n => n.Text == "商品" && n.Nodes.Count == 0);
-            Application.DoEvents();
-            return (FGoodsList)main.SelectedPage;
-        });
 
         static UIDataGridView Grid(object form) => App.Get<UIDataGridView>(form, "dgv");
 
@@ -80,7 +68,7 @@ namespace IxsaRen.Tests
         {
             Seed.Goods("G01", "6901000000011", "可乐", 2m, 3m);
             FMain main = Session.Admin();
-            var page = OpenGoods(main);
+            var page = Session.Open<FGoodsList>(main, "商品");
             Run(() =>
             {
                 When<FGoodsAddModify>(f =>
@@ -154,7 +142,7 @@ namespace IxsaRen.Tests
         public void An_empty_required_field_or_a_combo_on_all_classes_is_refused()
         {
             FMain main = Session.Admin();
-            var page = OpenGoods(main);
+            var page = Session.Open<FGoodsList>(main, "商品");
             Run(() =>
             {
                 When<FGoodsAddModify>(f =>
@@ -183,7 +171,7 @@ namespace IxsaRen.Tests
             Seed.Stock("G02", "0001", 5m, 2m);
             DBHelper.ExecuteNonQuery("INSERT INTO ProcurementDetail (pdPmNo,pdNo,pdGmNo) VALUES ('P1','D1','G03')");
             FMain main = Session.Admin();
-            var page = OpenGoods(main);
+            var page = Session.Open<FGoodsList>(main, "商品");
             Run(() =>
             {
                 Assert.Equal(5m, Convert.ToDecimal(Pick(Grid(page), "gmName", "橙汁").Cells["giStock"].Value));

@@ -92,25 +92,6 @@ namespace IxsaRen.Tests
             });
         }
 
-        /// <summary>
-        /// Acts on a dialog opened from inside another dialog's handler. The shared poll runs on one
-        /// timer that Mono does not fire again while its own tick is still running, so this uses its own.
-        /// </summary>
-        static void WhenNested<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            DateTime until = DateTime.Now.AddSeconds(30);
-            timer.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null && DateTime.Now > until) timer.Dispose();
-                if (f == null) return;
-                timer.Dispose();
-                act(f);
-            };
-            timer.Start();
-        }
-
         /// <summary>销售订单 as a user enters it: scan, quantity, price, 确定, then 审核.</summary>
         static string EnterOrder(FMain main, decimal qty, decimal price)
         {
@@ -190,7 +171,7 @@ namespace IxsaRen.Tests
             var page = Session.Open<FDeliverList>(main, "销售出库");
             OnDialog<FDeliverAddModify>(page, "btnAdd", f =>
             {
-                WhenNested<FDeliOrderView>(v =>
+                App.When<FDeliOrderView>(v =>
                 {
                     var orders = Grid(v, "dgvMaster");
                     Assert.Equal(order, orders.Rows.Cast<DataGridViewRow>().Single().Cells["dmNo"].Value);
@@ -313,10 +294,10 @@ namespace IxsaRen.Tests
             OnDialog<FSalesReturnAddModify>(page, "btnModify", f =>
             {
                 var g = Grid(f);
-                WhenNested<FWarehouseList>(w => DoubleClick(w, Grid(w), 0, RowOf(Grid(w), "whNo", "0002")));
+                App.When<FWarehouseList>(w => DoubleClick(w, Grid(w), 0, RowOf(Grid(w), "whNo", "0002")));
                 DoubleClick(f, g, 0, 1);
                 Assert.Equal("0002", g.Rows[1].Cells["ddWarehouse"].Value);
-                WhenNested<FSelectGoods>(s =>
+                App.When<FSelectGoods>(s =>
                 {
                     Grid(s).Rows[RowOf(Grid(s), "gmNo", "G2")].Cells["Select"].Value = true;
                     Click(s, "btnSelect");
@@ -391,7 +372,7 @@ namespace IxsaRen.Tests
             OnDialog<FDeliverAddModify>(page, "btnAdd", f =>
             {
                 var g = Grid(f);
-                WhenNested<FWarehouseList>(w => DoubleClick(w, Grid(w), 0, RowOf(Grid(w), "whNo", "0002")));
+                App.When<FWarehouseList>(w => DoubleClick(w, Grid(w), 0, RowOf(Grid(w), "whNo", "0002")));
                 DoubleClick(f, g, 0, 0);
                 Assert.Equal("0002", g.Rows[0].Cells["ddWarehouse"].Value);
                 var box = App.Get<UITextBox>(f, "txtBarcode");
@@ -407,7 +388,7 @@ namespace IxsaRen.Tests
             OnDialog<FDeliverAddModify>(page, "btnModify", f =>
             {
                 var g = Grid(f);
-                WhenNested<FSelectGoods>(s =>
+                App.When<FSelectGoods>(s =>
                 {
                     Grid(s).Rows[RowOf(Grid(s), "gmNo", "G2")].Cells["Select"].Value = true;
                     Click(s, "btnSelect");

@@ -60,7 +60,8 @@ namespace IxsaRen.Tests
         {
             return App.Run(() =>
             {
-                TreeNode node = Nodes(main.AsideMenu.Nodes).First(n => n.Text == text);
+                // a page is a leaf: its group node may bear the same text (商品)
+                TreeNode node = Nodes(main.AsideMenu.Nodes).First(n => n.Text == text && n.Nodes.Count == 0);
                 main.AsideMenu.SelectedNode = node;
                 Application.DoEvents();
                 return (T)main.SelectedPage;
