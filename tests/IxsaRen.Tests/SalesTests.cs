@@ -119,7 +119,15 @@ namespace IxsaRen.Tests
             OnDialog<FDeliOrderAddModify>(page, "btnAdd", f =>
             {
                 var g = Grid(f);
-                Scan(f, "6901");
+                // typed, not scanned: the quick-search list is drawn, and choosing from it fills the line
+                var box = App.Get<UITextBox>(f, "txtBarcode");
+                box.Text = "6901";
+                Raise(box, "OnKeyUp", new KeyEventArgs(Keys.D1));
+                App.Pump();
+                var found = Grid(f, "dgv1");
+                Assert.True(found.Visible);
+                DoubleClick(f, found, 0, RowOf(found, "gmNo", "G1"));
+                Assert.Equal("G1", g.Rows[0].Cells["ddGmNo"].Value);
                 Scan(f, "6902");
                 Scan(f, "6901");
                 Assert.True(Session.Said("所选商品已经存在,行号1"));
