@@ -327,6 +327,8 @@ namespace IxsaRen.WarehouseManage
             dgvFooter["bdWarehouse"] = "合计：";
             dgvFooter["bdQuantity"] = iQuantity.ToString(GlobalValues.DecimalPlaces);
             dgvFooter["bdMonoTotal"] = iAmount.ToString(GlobalValues.DecimalPlaces);
+            txt.Text = iQuantity.ToString();
+            txtbmMoney.Text = iAmount.ToString();
         }
 
         //统计明细表中数量为0的行及未选仓库的行

@@ -101,9 +101,8 @@ namespace IxsaRen.WarehouseManage
                 case 0:
                     tc.SelectedIndex = 0;
 
-                    // Reloading the summary grid does not call getSum, so the footer keeps the
-                    // totals from the first load; Query leaves them unchanged too.
                     dgv.DataSource = DBHelper.ExecuteTable(SQL + GroupBy);
+                    getSum();
                     // Remove is a no-op when tp2 is already detached, so returning to the root
                     // twice is harmless.
                     tc.TabPages.Remove(tp2);
@@ -179,6 +178,7 @@ namespace IxsaRen.WarehouseManage
             // The filter reruns the summary SQL, not the warehouse query, so it only affects the
             // all-warehouse tab.
             dgv.DataSource = QueryData.query(SQL, column, condition, value, GroupBy);
+            getSum();
         }
         //模糊查询以后回车键
         private void txtValue_KeyDown(object sender, KeyEventArgs e)

@@ -116,16 +116,23 @@ namespace IxsaRen.Tests
                 Assert.Equal(14m, Convert.ToDecimal(dgv.Rows[0].Cells["giStock"].Value));
                 Assert.Equal("14.00", Ctl<UIDataGridViewFooter>(page, "dgvFooter")["giStock"]);
 
+                var footer = Ctl<UIDataGridViewFooter>(page, "dgvFooter");
                 Search(page, "gmBarcode", "Equal", "6902");
                 Assert.Equal(new[] { "螺母" }, Column(dgv, "gmName"));
+                Assert.Equal("0.00", footer["giStock"]);
                 Search(page, "gmName", "Like", "螺");
                 Assert.Equal(2, dgv.Rows.Count);
+                Assert.Equal("14.00", footer["giStock"]);
 
                 var tree = Ctl<UITreeView>(page, "tvCategory");
                 tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "主仓库");
                 var byWarehouse = Ctl<UIDataGridView>(page, "dgv1");
                 Assert.Equal(new[] { "螺丝" }, Column(byWarehouse, "giName1"));   // 螺母 has no stock here
                 Assert.Equal(10m, Convert.ToDecimal(byWarehouse.Rows[0].Cells["giStock1"].Value));
+                // a receipt of 6 meanwhile: 所有仓库 reloads the grid and its footer
+                Given("UPDATE GoodsInvertory SET giStock=giStock+6, giTotal=giTotal+30 WHERE giGmNo=@gm AND giWarehouse='0001'");
+                tree.SelectedNode = tree.Nodes[0];
+                Assert.Equal("20.00", footer["giStock"]);
 
                 App.When<FGoodsTrace>(f =>
                 {
@@ -302,8 +309,9 @@ namespace IxsaRen.Tests
             App.Run(() => NewBreakage(page, "1", "5"));
             Assert.Equal(13m, Seed.StockOf(Gm, Main));
             Assert.Equal(65m, Convert.ToDecimal(Value("SELECT giTotal FROM GoodsInvertory")));
-            Assert.Equal(new[] { "0|1", "1|1" }, Session.Query("SELECT bmCategory,bmAudit FROM BreakageMaster ORDER BY bmCategory")
-                .Rows.Cast<System.Data.DataRow>().Select(r => r[0] + "|" + r[1]));
+            Assert.Equal(new[] { "0|1|2|10", "1|1|5|25" }, Session.Query("SELECT bmCategory,bmAudit,bmQuantity,bmMoney FROM BreakageMaster ORDER BY bmCategory")
+                .Rows.Cast<System.Data.DataRow>().Select(r => r[0] + "|" + r[1] + "|" + Convert.ToDecimal(r[2]).ToString("0") + "|" + Convert.ToDecimal(r[3]).ToString("0")));
+            App.Run(() => Assert.Equal(new[] { 2m, 5m }, Column(Ctl<UIDataGridView>(page, "dgv"), "bmQuantity").Select(decimal.Parse).OrderBy(q => q)));
         }
 
         [Fact]
