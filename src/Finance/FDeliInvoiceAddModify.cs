@@ -18,6 +18,7 @@ namespace IxsaRen.Finance
         string[] cutArr;
         string OldMoney;
         string NewMoney;
+        bool typing; //本期金额录入中
         #endregion
 
         #region 窗体加载
@@ -223,7 +224,10 @@ namespace IxsaRen.Finance
                     }
                 }
             }
-            txtimMoney.Text = footIdMoney.ToString(GlobalValues.DecimalPlaces);
+            if (!typing) //录入中的本期金额不回写
+            {
+                txtimMoney.Text = footIdMoney.ToString(GlobalValues.DecimalPlaces);
+            }
             txtimMoneyTotal.Text = footPdMonovalent.ToString(GlobalValues.DecimalPlaces);
             // This total is written without the decimal format, and EditText and audit read it
             // back as the upper limit.
@@ -399,7 +403,9 @@ namespace IxsaRen.Finance
 
         private void txtimMoney_KeyUp(object sender, KeyEventArgs e)
         {
+            typing = true;
             EditText();
+            typing = false;
         }
 
         /// <summary>

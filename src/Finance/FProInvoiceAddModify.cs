@@ -16,6 +16,7 @@ namespace IxsaRen.Finance
     {
         public string sendVal;
         string[] cutArr;
+        bool typing; //本期金额录入中
 
         public FProInvoiceAddModify()
         {
@@ -110,7 +111,10 @@ namespace IxsaRen.Finance
                 due += decimal.Parse(row.Cells["pmMoney"].Value.ToString());
                 open += decimal.Parse(row.Cells["pmUninvoicedAmount"].Value.ToString());
             }
-            txtimMoney.Text = money.ToString(GlobalValues.DecimalPlaces);
+            if (!typing) //录入中的本期金额不回写
+            {
+                txtimMoney.Text = money.ToString(GlobalValues.DecimalPlaces);
+            }
             txtimMoneyTotal.Text = due.ToString(GlobalValues.DecimalPlaces);
             txtimUninvoiced.Text = open.ToString(GlobalValues.DecimalPlaces);
             dgvFooter["idOrder"] = "合计：";
@@ -133,7 +137,9 @@ namespace IxsaRen.Finance
 
         private void txtimMoney_KeyUp(object sender, KeyEventArgs e)
         {
+            typing = true;
             EditText();
+            typing = false;
         }
 
         /// <summary>
@@ -151,6 +157,7 @@ namespace IxsaRen.Finance
             if (left > open)
             {
                 left = open;
+                txtimMoney.Text = open.ToString(GlobalValues.DecimalPlaces);
                 ShowWarningDialog(Msg.max + open.ToString(GlobalValues.DecimalPlaces), false);
             }
             foreach (DataGridViewRow row in dgv.Rows)

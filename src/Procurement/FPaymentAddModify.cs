@@ -443,8 +443,6 @@ namespace IxsaRen.Procurement
                 String pdNo = this.dgv.Rows[x].Cells["pdNo"].Value.ToString();
                 ProcurementMster dm = ModelQuery.Find<ProcurementMster>("pmNo='" + SqlText(pmNo) + "'");
                 PaymentDetail ms = ModelQuery.Find<PaymentDetail>("pdNo='" + SqlText(pdNo) + "'");
-                // A line that paid nothing was deleted when the payment was posted.
-                if (ms == null) continue;
 
 
                 
@@ -494,6 +492,9 @@ namespace IxsaRen.Procurement
             // Lines that paid nothing are deleted only after posting, so a zero line never affects
             // order balances but is removed from the saved payment.
             ModelDelete.DelRow<PaymentDetail>(" pdMoney=0 AND pdPmNo='" + SqlText(txtpmNo.Text) + "'");
+            // The grid shows the lines that remain, with their stored paid and unpaid amounts.
+            this.dgv.DataSource = ModelQuery.ToTable<PaymentDetail>("pdPmNo='" + SqlText(txtpmNo.Text) + "'", "pdOrder DESC");
+            LoadVal();
         }
 
         /// <summary>

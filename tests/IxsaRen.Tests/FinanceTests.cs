@@ -40,6 +40,18 @@ namespace IxsaRen.Tests
             g.EndEdit();
         }
 
+        /// <summary>Selects the box's text and types over it key by key, at the caret, as a user does.</summary>
+        static void Type(Form f, string box, string text)
+        {
+            var edit = App.Get<UITextBox>(f, box).Controls.OfType<TextBox>().Single();
+            edit.SelectAll();
+            foreach (char c in text)
+            {
+                edit.SelectedText = c.ToString();
+                App.Call(f, box + "_KeyUp", edit, new KeyEventArgs(Keys.D0 + (c - '0')));
+            }
+        }
+
         static void Select(UIPage page, string col, string value)
         {
             var g = Grid(page);
@@ -289,9 +301,19 @@ namespace IxsaRen.Tests
                     Assert.Equal(300m, Scalar("SELECT pmDebt FROM ProcurementMster WHERE pmNo=@no", b));
                     Assert.Equal(0m, Session.Scalar("SELECT acBalance FROM Account"));
 
+                    // the line that paid nothing is gone from the grid too; every line left gets an amount and is posted again
+                    Assert.Equal(new[] { b, a }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["pdOrder"].Value.ToString()));
+                    Edit(g, 0, "pdMoney", "100");
+                    Edit(g, 1, "pdMoney", "150");
+                    Click(f, "btnAudit");
+                    Assert.Equal(850m, Scalar("SELECT pmDebt FROM ProcurementMster WHERE pmNo=@no", a));
+                    Assert.Equal(200m, Scalar("SELECT pmDebt FROM ProcurementMster WHERE pmNo=@no", b));
+                    Assert.Equal(-250m, Session.Scalar("SELECT acBalance FROM Account"));
+                    Click(f, "btnAudit");
+
                     Edit(g, 1, "pdMoney", "5000");
                     Click(f, "btnAudit");
-                    Assert.Equal("本期付款最大值为：1100.00", Session.Messages.Last());
+                    Assert.Equal("本期付款最大值为：1300.00", Session.Messages.Last());
                     Assert.Equal(0m, Scalar("SELECT pmPayMoney FROM ProcurementMster WHERE pmNo=@no", a));
                     DBHelper.ExecuteNonQuery("UPDATE ProcurementMster SET pmAudting='0' WHERE pmNo=@no", new SqlParameter("@no", b));
                     Edit(g, 1, "pdMoney", "800");
@@ -373,6 +395,7 @@ namespace IxsaRen.Tests
         public void A_purchase_invoice_needs_a_number_and_an_amount_within_the_uninvoiced_and_reverses()
         {
             string receipt = GivenReceipt("1", 100);
+            string small = GivenReceipt("1", 5);
             FMain main = Session.Admin();
             var list = Session.Open<FProInvoiceList>(main, "采购发票");
             App.Run(() =>
@@ -387,22 +410,23 @@ namespace IxsaRen.Tests
                     Assert.True(Session.Said(Msg.integrity));
                     Edit(g, 0, "idMoney", "1200");
                     Click(f, "btnOK");
-                    Assert.True(Session.Said("最大值为：1,000.00"));
+                    Assert.True(Session.Said("最大值为：1,050.00"));
                     Assert.Equal(0, Session.Query("SELECT id FROM InvoiceMaster").Rows.Count);
-                    var money = App.Get<UITextBox>(f, "txtimMoney");
-                    money.Text = "300";
-                    App.Call(f, "txtimMoney_KeyUp", money, new KeyEventArgs(Keys.D0));
-                    Assert.Equal(300m, decimal.Parse(g.Rows[0].Cells["idMoney"].Value.ToString()));
+                    Type(f, "txtimMoney", "150");
+                    Assert.Equal("150", App.Get<UITextBox>(f, "txtimMoney").Text);
+                    Assert.Equal(new[] { 50m, 100m }, g.Rows.Cast<DataGridViewRow>().Select(r => decimal.Parse(r.Cells["idMoney"].Value.ToString())));
                     Click(f, "btnOK");
                     Click(f, "btnAudit");
-                    Assert.Equal(700m, Scalar("SELECT pmUninvoicedAmount FROM ProcurementMster WHERE pmNo=@no", receipt));
+                    Assert.Equal(150m, Session.Scalar("SELECT imMoney FROM InvoiceMaster"));
+                    Assert.Equal(900m, Scalar("SELECT pmUninvoicedAmount FROM ProcurementMster WHERE pmNo=@no", receipt));
+                    Assert.Equal(0m, Scalar("SELECT pmUninvoicedAmount FROM ProcurementMster WHERE pmNo=@no", small));
                     Click(f, "btnAudit");
                     f.Close();
                 });
                 Click(list, "btnAdd");
                 Assert.Equal("否", Grid(list).Rows[0].Cells["imAudit"].Value);
             });
-            DataRow doc = Session.Query("SELECT pmInvoiceAmount,pmUninvoicedAmount FROM ProcurementMster").Rows[0];
+            DataRow doc = Session.Query("SELECT pmInvoiceAmount,pmUninvoicedAmount FROM ProcurementMster WHERE pmNo='" + receipt + "'").Rows[0];
             Assert.Equal(0m, doc["pmInvoiceAmount"]);
             Assert.Equal(1000m, doc["pmUninvoicedAmount"]);
             App.Run(() => Click(list, "btnDelete"));
@@ -423,16 +447,16 @@ namespace IxsaRen.Tests
                 {
                     var g = Grid(f);
                     App.Get<UITextBox>(f, "txtimNumber").Text = "No.0004";
-                    var money = App.Get<UITextBox>(f, "txtimMoney");
-                    money.Text = "600";
-                    App.Call(f, "txtimMoney_KeyUp", money, new KeyEventArgs(Keys.D0));
+                    Type(f, "txtimMoney", "600");
                     Assert.True(Session.Said("最大值为：500.00"));
-                    money.Text = "400";
-                    App.Call(f, "txtimMoney_KeyUp", money, new KeyEventArgs(Keys.D0));
-                    Assert.Equal(new[] { 200m, 200m }, g.Rows.Cast<DataGridViewRow>().Select(r => decimal.Parse(r.Cells["idMoney"].Value.ToString())));
+                    Assert.Equal("500.00", App.Get<UITextBox>(f, "txtimMoney").Text);
+                    Type(f, "txtimMoney", "250");
+                    Assert.Equal("250", App.Get<UITextBox>(f, "txtimMoney").Text);
+                    Assert.Equal(new[] { 200m, 50m }, g.Rows.Cast<DataGridViewRow>().Select(r => decimal.Parse(r.Cells["idMoney"].Value.ToString())));
                     Click(f, "btnOK");
                     Click(f, "btnAudit");
-                    Assert.Equal(100m, Scalar("SELECT dmUninvoicedAmount FROM DeliverMstr WHERE dmNo=@no", d2));
+                    Assert.Equal(250m, Session.Scalar("SELECT imMoney FROM InvoiceMaster"));
+                    Assert.Equal(250m, Scalar("SELECT dmUninvoicedAmount FROM DeliverMstr WHERE dmNo=@no", d2));
                     Click(f, "btnAudit");
                     Assert.Equal(300m, Scalar("SELECT dmUninvoicedAmount FROM DeliverMstr WHERE dmNo=@no", d2));
                     Assert.Equal(0m, Scalar("SELECT dmInvoiceAmount FROM DeliverMstr WHERE dmNo=@no", d1));
