@@ -3,6 +3,7 @@
 // subclasses of Windows Forms containers.
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -261,6 +262,21 @@ namespace Sunny.UI
                 foreach (DataGridViewCell cell in Rows[value].Cells)
                     if (cell.Visible) { CurrentCell = cell; break; }
                 Rows[value].Selected = true;
+            }
+        }
+
+        protected override DataGridViewRowCollection CreateRowsInstance() => new BoundRows(this);
+
+        // As on .NET: removing a row of a grid bound to a table removes its data row, so the grid
+        // and the table stay in step (Mono would drop only the grid row).
+        private sealed class BoundRows : DataGridViewRowCollection
+        {
+            public BoundRows(DataGridView grid) : base(grid) { }
+
+            public override void Remove(DataGridViewRow row)
+            {
+                if (row?.DataBoundItem is DataRowView item) item.Delete();
+                else base.Remove(row);
             }
         }
     }

@@ -377,8 +377,8 @@ namespace IxsaRen.Tests
         {
             string receipt = GivenDoc("1", "1", "G01", 10, 10, "G02", 4, 20);
             string ret = GivenDoc("0", "1", "G01", -2, 10);
-            string draft = GivenDoc("2", "0", "G02", 1, 20);
-            GivenDoc("2", "0", "G01", 1, 10);
+            string kept = GivenDoc("2", "0", "G02", 1, 20);
+            string draft = GivenDoc("2", "0", "G01", 1, 10);   // the newer one: the list's first row
             string file = Path.Combine(App.WorkDir, "采购申请.xls");
             FMain main = Session.Admin();
             var orders = Session.Open<FProOrderList>(main, "采购申请");
@@ -389,14 +389,20 @@ namespace IxsaRen.Tests
                 App.Get<UITextBox>(orders, "txtValue").Text = draft;
                 App.Call(orders, "txtValue_ButtonClick", orders, EventArgs.Empty);
                 Assert.Equal(1, Grid(orders).Rows.Count);
+                App.Get<UITextBox>(orders, "txtValue").Text = "";
+                App.Call(orders, "txtValue_ButtonClick", orders, EventArgs.Empty);
                 Select(orders, draft);
                 Session.Answer(false);
                 Click(orders, "btnDelete");
-                Assert.Equal(1, Grid(orders).Rows.Count);
+                Assert.Equal(2, Grid(orders).Rows.Count);
                 Click(orders, "btnDelete");
-                Assert.Equal(0, Grid(orders).Rows.Count);
-                App.Get<UITextBox>(orders, "txtValue").Text = "";
-                App.Call(orders, "txtValue_ButtonClick", orders, EventArgs.Empty);
+                // the other order stays shown, and a double-click opens it
+                Assert.Equal(kept, Grid(orders).Rows.Cast<DataGridViewRow>().Single().Cells["pmNo"].Value);
+                string opened = null;
+                App.When<FProOrderAddModify>(f => { opened = App.Get<UITextBox>(f, "txtpmNo").Text; f.Close(); });
+                Select(orders, kept);
+                App.Call(orders, "dgv_CellDoubleClick", Grid(orders), new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal(kept, opened);
                 App.When<FMain>(m => { }); // the main window is open too; the dialogs come after it
                 App.When<Form>(d => SaveAs(d, file));
                 App.When<Form>(d => d.Close()); // "导出成功"
