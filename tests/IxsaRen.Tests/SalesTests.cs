@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -121,11 +122,30 @@ namespace IxsaRen.Tests
                 var g = Grid(f);
                 // typed, not scanned: the quick-search list is drawn, and choosing from it fills the line
                 var box = App.Get<UITextBox>(f, "txtBarcode");
-                box.Text = "6901";
-                Raise(box, "OnKeyUp", new KeyEventArgs(Keys.D1));
+                box.Text = "690";
+                Raise(box, "OnKeyUp", new KeyEventArgs(Keys.D0));
                 App.Pump();
                 var found = Grid(f, "dgv1");
                 Assert.True(found.Visible);
+                Assert.Equal(2, found.Rows.Count);
+                // each row is drawn readable: text darker than its background, the current row highlighted
+                using (var shot = new Bitmap(found.Width, found.Height))
+                {
+                    found.DrawToBitmap(shot, new Rectangle(Point.Empty, found.Size));
+                    Color[] back = new Color[2];
+                    for (int r = 0; r < 2; r++)
+                    {
+                        Rectangle band = found.GetCellDisplayRectangle(found.Columns["gmName"].Index, r, true);
+                        band.Inflate(-3, -3);
+                        back[r] = shot.GetPixel(band.Right - 1, band.Top);
+                        int dark = 0;
+                        for (int x = band.Left; x < band.Right; x++)
+                            for (int y = band.Top; y < band.Bottom; y++)
+                                if (shot.GetPixel(x, y).GetBrightness() < back[r].GetBrightness() - 0.3f) dark++;
+                        Assert.True(dark > 20, "row " + r + " has no readable text");
+                    }
+                    Assert.NotEqual(back[0], back[1]);
+                }
                 DoubleClick(f, found, 0, RowOf(found, "gmNo", "G1"));
                 Assert.Equal("G1", g.Rows[0].Cells["ddGmNo"].Value);
                 Scan(f, "6902");
