@@ -194,6 +194,7 @@ namespace IxsaRen
             }
             //根据条件查询
             dgv.DataSource = QueryData.query(SQL, field, condition, context, OrderBy);
+            FooterSum();
         }
 
         //开始查询按钮事件
