@@ -125,7 +125,7 @@ namespace IxsaRen
             // Fills the trailing blank row and then appends a new blank one. When cutArr[0] is
             // "1", rows go straight onto the grid; otherwise they go onto the bound DataTable.
             setVal(num, "doubleClick", returnCutArr[0]);
-            if (cutArr[0] == "1")
+            if (cutArr[0] == "1" || dgv.DataSource == null)
             {
                 dgv.Rows.Add();
             }
@@ -400,7 +400,7 @@ namespace IxsaRen
                 // Same add path as the double click: fill the blank row, append a new one, and
                 // carry the warehouse down.
                 setVal(num, "doubleClick", val);
-                if (cutArr[0] == "1")
+                if (cutArr[0] == "1" || dgv.DataSource == null)
                 {
                     num = dgv.Rows.Add();
                 }
@@ -511,7 +511,14 @@ namespace IxsaRen
                     dgv.Columns["ddPrice"].ReadOnly = true;
                 }
                 btnOK.Enabled = true;
-                ((DataTable)dgv.DataSource).Rows.Add(new object[0]);
+                if (dgv.DataSource == null)
+                {
+                    dgv.Rows.Add();
+                }
+                else
+                {
+                    ((DataTable)dgv.DataSource).Rows.Add(new object[0]);
+                }
                 dgv.Rows[dgv.Rows.Count - 1].Cells["ddWarehouse"].Value = dgv.Rows[0].Cells["ddWarehouse"].Value;
             }
             DeliverMstr deliverMstr = ModelQuery.Find<DeliverMstr>("id='" + EscapeLiteral(txtid.Text) + "'");
