@@ -201,9 +201,10 @@ namespace IxsaRen
             {
                 M = this.VToM<GoodsMaster>(new GoodsMaster(),"1");
                 er = ModelInsert.Insert<GoodsMaster>(M);
-                // After an insert the form closes, while an edit leaves it open. OnClosed then
+                // After a successful insert the form closes, while an edit leaves it open. OnClosed then
                 // fills returnVal with the barcode.
-                btnCancel.PerformClick();     //调用关闭本窗体的方法
+                if (er > 0)
+                    btnCancel.PerformClick();     //调用关闭本窗体的方法
             }
             else    //修改
             {
