@@ -118,7 +118,16 @@ namespace IxsaRen
                 for (int i = 0; i < ss.Count; i++)
                 {
                     setVal(row, "doubleClick", ss[i].ToString());
-                    row = dgv.Rows.Add();
+                    DataTable boundTable = dgv.DataSource as DataTable;
+                    if (boundTable != null)
+                    {
+                        boundTable.Rows.Add();
+                        row = dgv.Rows.Count - 1;
+                    }
+                    else
+                    {
+                        row = dgv.Rows.Add();
+                    }
                     dgv.Rows[row].Cells["pdWarehouse"].Value = wh;
                 }
             }
@@ -344,6 +353,7 @@ namespace IxsaRen
             }
 
             var drm = ModelQuery.Find<ProcurementMster>("id='" + SqlText(id) + "'");
+            drm.pmAudting = txtpmAudting.Text;
 
 
 
@@ -429,16 +439,20 @@ namespace IxsaRen
             decimal total_Quantity = 0, total_AmountMoney = 0;
             for (int i = 0; i < dgv.Rows.Count; i++)
             {
-                // Rows with a blank quantity or amount, or with a bare "." still being typed as
-                // quantity or price, are left out of the totals.
+                // Rows with a blank quantity or amount, with a bare "." still being typed as
+                // quantity or price, or with a quantity or amount that does not parse, are left
+                // out of the totals.
                 if (Convert.ToString(dgv.Rows[i].Cells["pdQuantity"].Value) != "" && Convert.ToString(dgv.Rows[i].Cells["pdAmountMoney"].Value) != "")
                 {
                     string quantity = Convert.ToString(dgv.Rows[i].Cells["pdQuantity"].Value);
                     string monovalent = Convert.ToString(dgv.Rows[i].Cells["pdMonovalent"].Value);
-                    if (quantity != "." && monovalent != ".")
+                    decimal parsedQuantity, parsedAmount;
+                    if (quantity != "." && monovalent != "."
+                        && decimal.TryParse(quantity, out parsedQuantity)
+                        && decimal.TryParse(Convert.ToString(dgv.Rows[i].Cells["pdAmountMoney"].Value), out parsedAmount))
                     {
-                        total_Quantity = total_Quantity + decimal.Parse(dgv.Rows[i].Cells["pdQuantity"].Value.ToString());
-                        total_AmountMoney = total_AmountMoney + decimal.Parse(dgv.Rows[i].Cells["pdAmountMoney"].Value.ToString());
+                        total_Quantity = total_Quantity + parsedQuantity;
+                        total_AmountMoney = total_AmountMoney + parsedAmount;
                     }
                 }
             }
