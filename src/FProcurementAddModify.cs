@@ -270,8 +270,8 @@ namespace IxsaRen
             }
             /// 数量或单价不大于0的行计数
             int count = 0;
-            // Every row but the last must hold parseable numbers. An empty quantity or price cell
-            // makes decimal.Parse throw instead of being counted.
+            // Every row but the last must hold parseable numbers. An empty or unparseable quantity
+            // or price cell is counted as incomplete.
             int chek = checkDate(out count);
             if (count > 0 || chek > 0)
             {
@@ -323,11 +323,13 @@ namespace IxsaRen
             for (int i = 0; i < dgv.Rows.Count - 1; i++)
             {
                 //数量为0返回1
-                if (decimal.Parse(Convert.ToString(dgv.Rows[i].Cells["pdQuantity"].Value)) <= 0)
+                decimal qtyVal;
+                decimal priceVal;
+                if (!decimal.TryParse(Convert.ToString(dgv.Rows[i].Cells["pdQuantity"].Value), out qtyVal) || qtyVal <= 0)
                 {
                     cut = cut + 1;
                 }
-                if (decimal.Parse(Convert.ToString(dgv.Rows[i].Cells["pdMonovalent"].Value)) <= 0)
+                if (!decimal.TryParse(Convert.ToString(dgv.Rows[i].Cells["pdMonovalent"].Value), out priceVal) || priceVal <= 0)
                 {
                     cut_p = cut_p + 1;
                 }
