@@ -257,6 +257,7 @@ namespace IxsaRen
             }
             
             dgv.DataSource = QueryData.query(SQL, textField, textCondition, textValue, OrderBy);
+            FooterSum();
         }
         //模糊搜索
         private void txtValue_ButtonClick(object sender, EventArgs e)
