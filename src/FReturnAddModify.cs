@@ -620,7 +620,15 @@ namespace IxsaRen
                 for (int i = 0; i < ret.Count; i++)
                 {
                     setVal(row, "doubleClick", ret[i].ToString());           //给DataGridView赋值
-                    row = dgv.Rows.Add();
+                    if (cutArr[0] == "1")
+                    {
+                        row = dgv.Rows.Add();
+                    }
+                    else
+                    {
+                        ((DataTable)dgv.DataSource).Rows.Add();
+                        row = dgv.Rows.Count - 1;
+                    }
                     dgv.Rows[row].Cells["pdWarehouse"].Value = warehouse;
                 }
             }
@@ -991,14 +999,13 @@ namespace IxsaRen
                             // average price stays 10.
                             gi.giStock += qty;
                             gi.giTotal += qty * price;
-                            if (gi.giTotal == 0)
+                            if (gi.giTotal == 0 || gi.giStock == 0)
                             {
                                 gi.giPrice = 0;
                             }
                             else
                             {
-                                // If stock reaches zero while the total is still non-zero, this
-                                // divides by zero and throws.
+                                // Otherwise the average price is total value divided by stock.
                                 gi.giPrice = gi.giTotal / gi.giStock;
                             }
                         }

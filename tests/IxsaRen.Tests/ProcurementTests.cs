@@ -235,7 +235,7 @@ namespace IxsaRen.Tests
         public void A_return_of_one_line_is_audited_and_takes_stock_away_and_its_reversal_restores_it()
         {
             Seed.Stock("G01", Wh, 20, 10);
-            Seed.Stock("G02", Wh, 5, 20);
+            Seed.Stock("G02", Wh, 5, 21);
             FMain main = Session.Admin();
             var page = Session.Open<FReturnList>(main, "采购退货");
             App.Run(() =>
@@ -279,6 +279,31 @@ namespace IxsaRen.Tests
             Assert.Equal("0", Session.Scalar("SELECT pmAudting FROM ProcurementMster WHERE pmCategory='0'"));
             Assert.Equal(20m, Stock("G01")["giStock"]);
             Assert.Equal(200m, Stock("G01")["giTotal"]);
+
+            // reopened, the saved return gets the goods ticked in the picker; returning all of it leaves no stock and no price
+            App.Run(() =>
+            {
+                Select(page, ret["pmNo"].ToString());
+                App.When<FReturnAddModify>(f =>
+                {
+                    App.When<FSelectGoodsList>(s =>
+                    {
+                        var goods = Grid(s);
+                        goods.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["gmNo"].Value.ToString() == "G02").Cells["chkSelect"].Value = true;
+                        Click(s, "btnSelect");
+                    });
+                    App.Call(f, "txtBarcode_ButtonClick", f, EventArgs.Empty);
+                    var g = Grid(f);
+                    Assert.Equal("G02", g.Rows[1].Cells["pdGmNo"].Value);
+                    Edit(g, 1, "pdQuantity", "5");
+                    Click(f, "btnAudit");
+                    f.Close();
+                });
+                Click(page, "btnModify");
+            });
+            Assert.Equal(0m, Stock("G02")["giStock"]);
+            Assert.Equal(0m, Stock("G02")["giPrice"]);
+            Assert.Equal(17m, Stock("G01")["giStock"]);
         }
 
         [Fact]
