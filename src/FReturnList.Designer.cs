@@ -233,6 +233,7 @@ namespace IxsaRen
                 value = reval;
             }
             this.dgv.DataSource = QueryData.query(SQL, column, condition, value, OrderBy);
+            FooterSum();//底部统计
         }
 
         /// <summary>
