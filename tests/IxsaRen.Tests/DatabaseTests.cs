@@ -37,8 +37,9 @@ namespace IxsaRen.Tests
             var duplicate = Assert.Throws<SqlException>(() => ModelInsert.Insert(new GoodsUnit { duNo = "0001", duName = "个", duChinese = "", duRemark = "" }, "id"));
             Assert.Equal(2627, duplicate.Number);
             Assert.Throws<SqlException>(() => DBHelper.ExecuteTable("SELECT nothing FROM GoodsUnit"));
-            Assert.Throws<SqlException>(() => ModelInsert.Insert(new GoodsUnit { duNo = "0010" }, "id"));
-            Assert.Equal(3, ModelQuery.ToList<GoodsUnit>("").Count);
+            ModelInsert.Insert(new GoodsUnit { duNo = "0010" }, "id");
+            Assert.Equal(DBNull.Value, DBHelper.ExecuteScalar("SELECT duName FROM GoodsUnit WHERE duNo='0010'"));
+            Assert.Equal(4, ModelQuery.ToList<GoodsUnit>("").Count);
         }
     }
 }
