@@ -17,7 +17,7 @@ namespace IxsaRen
         {
             Type type = typeof(T);
             string colsName = string.Join(",", type.GetProperties().Select(p => "[" + p.Name + "]"));
-            SqlDataReader reader = DBHelper.ExecuteReader(string.Format("SELECT {0} FROM [{1}] WHERE {2} = {3}", colsName, type.Name, columnName, id));
+            using (SqlDataReader reader = DBHelper.ExecuteReader(string.Format("SELECT {0} FROM [{1}] WHERE {2} = {3}", colsName, type.Name, columnName, id)))
             if (reader.Read())
             {
                 T t = Activator.CreateInstance<T>();
@@ -42,7 +42,7 @@ namespace IxsaRen
             Type type = typeof(T);
             string colsName = string.Join(",", type.GetProperties().Select(p => "[" + p.Name + "]"));
             string sql = "SELECT " + colsName + " FROM " + type.Name + " WHERE " + condition;
-            SqlDataReader reader = DBHelper.ExecuteReader(sql);
+            using (SqlDataReader reader = DBHelper.ExecuteReader(sql))
             if (reader.Read())
             {
                 T t = Activator.CreateInstance<T>();
@@ -84,7 +84,7 @@ namespace IxsaRen
                 T obj = (T)Activator.CreateInstance(type);
                 foreach (PropertyInfo p in type.GetProperties())
                 {
-                    p.SetValue(obj, DBNull.Value.Equals(row[p.Name]) ? "" : row[p.Name]);
+                    p.SetValue(obj, DBNull.Value.Equals(row[p.Name]) ? (p.PropertyType == typeof(string) ? (object)"" : null) : row[p.Name]);
                 }
                 iList.Add(obj);
             }
@@ -113,7 +113,7 @@ namespace IxsaRen
                 T obj = (T)Activator.CreateInstance(type);
                 foreach (PropertyInfo p in type.GetProperties())
                 {
-                    p.SetValue(obj, DBNull.Value.Equals(row[p.Name]) ? "" : row[p.Name]);
+                    p.SetValue(obj, DBNull.Value.Equals(row[p.Name]) ? (p.PropertyType == typeof(string) ? (object)"" : null) : row[p.Name]);
                 }
                 iList.Add(obj);
             }
@@ -178,7 +178,7 @@ namespace IxsaRen
             Type type = typeof(T);
             string sql = "SELECT "+SelCol+" FROM "+type.Name+" WHERE "+whereCol+" =@val";
             Object obj = DBHelper.ExecuteScalar(sql, new SqlParameter[] { new SqlParameter("@val", (object)val ?? "") });
-            return obj.ToString();
+            return Convert.ToString(obj);
         }
 
         //查询单列值 返回字符串 多个条件
@@ -187,7 +187,7 @@ namespace IxsaRen
             Type type = typeof(T);
             string sql = "SELECT " + SelCol + " FROM " + type.Name + " WHERE " + condition;
             Object obj = DBHelper.ExecuteScalar(sql);
-            return obj.ToString();
+            return Convert.ToString(obj);
         }
 
         // 查询列值(decimal)总和 返回decimal 累计 多个条件
