@@ -44,7 +44,7 @@ namespace IxsaRen
                             row.CreateCell(i).SetCellValue(dt.Rows[j][i].ToString());
                         }
                     }
-                    using (fs = File.OpenWrite(txtPath))
+                    using (fs = File.Create(txtPath))
                     {
 
                         workbook.Write(fs);
@@ -113,22 +113,26 @@ namespace IxsaRen
                                     if (isColumnName)
                                     {
                                         startRow = 1;//如果第一行是列名，则从第二行开始读取
-                                        for (int i = firstRow.FirstCellNum; i < cellCount; ++i)
+                                        for (int i = 0; i < cellCount; ++i)
                                         {
                                             cell = firstRow.GetCell(i);
                                             if (cell != null)
                                             {
-                                                if (cell.StringCellValue != null)
+                                                if (cell.ToString() != null)
                                                 {
-                                                    column = new DataColumn(cell.StringCellValue);
+                                                    column = new DataColumn(cell.ToString());
                                                     dataTable.Columns.Add(column);
                                                 }
+                                            }
+                                            else
+                                            {
+                                                dataTable.Columns.Add(new DataColumn("column" + (i + 1)));
                                             }
                                         }
                                     }
                                     else
                                     {
-                                        for (int i = firstRow.FirstCellNum; i < cellCount; ++i)
+                                        for (int i = 0; i < cellCount; ++i)
                                         {
                                             column = new DataColumn("column" + (i + 1));
                                             dataTable.Columns.Add(column);
@@ -171,6 +175,26 @@ namespace IxsaRen
                                                         break;
                                                     case CellType.String:
                                                         dataRow[j] = cell.StringCellValue;
+                                                        break;
+                                                    case CellType.Boolean:
+                                                        dataRow[j] = cell.BooleanCellValue;
+                                                        break;
+                                                    case CellType.Formula:
+                                                        switch (cell.CachedFormulaResultType)
+                                                        {
+                                                            case CellType.Numeric:
+                                                                dataRow[j] = cell.NumericCellValue;
+                                                                break;
+                                                            case CellType.Boolean:
+                                                                dataRow[j] = cell.BooleanCellValue;
+                                                                break;
+                                                            case CellType.String:
+                                                                dataRow[j] = cell.StringCellValue;
+                                                                break;
+                                                            default:
+                                                                dataRow[j] = cell.ToString();
+                                                                break;
+                                                        }
                                                         break;
                                                 }
                                             }
