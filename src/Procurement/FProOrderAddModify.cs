@@ -108,7 +108,7 @@ namespace IxsaRen.Procurement
                 {
                     ((DataTable)dgv.DataSource).Rows.Add();//新增一行
                     //上一行的收获仓库复制给下一行
-                    if (dgv.Rows.Count >= 1)
+                    if (dgv.Rows.Count > 1)
                     {
                         int dgvRow = dgv.Rows.Count;
                         dgv.Rows[dgvRow - 1].Cells["pdWarehouse"].Value = dgv.Rows[dgvRow - 2].Cells["pdWarehouse"].Value;
@@ -688,7 +688,15 @@ namespace IxsaRen.Procurement
                 for (int i = 0; i < multiSelectList.Count; i++)
                 {
                     setVal(row, "doubleClick", multiSelectList[i].ToString());
-                    row = dgv.Rows.Add();
+                    if (cutArr[0] == "1")
+                    {
+                        row = dgv.Rows.Add();
+                    }
+                    else
+                    {
+                        ((DataTable)dgv.DataSource).Rows.Add();
+                        row = dgv.Rows.Count - 1;
+                    }
                     dgv.Rows[row].Cells["pdWarehouse"].Value = pdWarehouse;
                 }
             }
