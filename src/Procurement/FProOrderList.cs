@@ -176,8 +176,9 @@ namespace IxsaRen.Procurement
             {
                 keyWord = str1;
             }
-            // Query results do not refresh the footer totals; they still show the last full load.
+            // Query results refresh the footer totals so they match the displayed rows.
             dgv.DataSource = QueryData.query(SQL, keyField, condition, keyWord, OrderBy);
+            FooterSum();
         }
         private void txtValue_ButtonClick(object sender, EventArgs e)
         {
