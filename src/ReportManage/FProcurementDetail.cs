@@ -182,9 +182,10 @@ namespace IxsaRen.ReportManage
             edt = DateHelper.EndDate(dpEdate.Value);
             string sql = SQL + "  AND PM.pmRecervedDate BETWEEN '" + sdt + "' AND '" + edt + "' ";
             // The column/condition filter is applied on top of the date-bounded base SQL, so it
-            // only narrows the current date range. The footer is not recalculated here, so it
-            // keeps the totals from the last Load.
+            // only narrows the current date range. The footer is recalculated from the newly
+            // bound rows.
             this.dgv.DataSource = QueryData.query(sql, column, condition, answer, OrderBy);
+            this.FooterSum();
         }
 
         private void txtValue_KeyDown(object sender, KeyEventArgs e)

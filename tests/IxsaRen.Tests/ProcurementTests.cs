@@ -451,6 +451,7 @@ namespace IxsaRen.Tests
                 App.Get<UITextBox>(report, "txtValue").Text = receipt;
                 App.Call(report, "txtValue_ButtonClick", report, EventArgs.Empty);
                 Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal("14.00", App.Get<UIDataGridViewFooter>(report, "dgvFooter")["pdQuantity"]);
                 var tabs = App.Get<UITabControl>(report, "uiTabControl1");
                 tabs.SelectedIndex = 1;
                 var goods = Grid(report, "dgv1");
