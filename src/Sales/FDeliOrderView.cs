@@ -177,7 +177,7 @@ namespace IxsaRen.Sales
             {
                 // With no matching orders, the detail grid is cleared so it doesn't keep lines
                 // from the previous order.
-                this.dgvDetail.DataSource = "";
+                this.dgvDetail.DataSource = null;
             }
             else
             {

@@ -202,6 +202,13 @@ namespace IxsaRen.Tests
                 App.When<FDeliOrderView>(v =>
                 {
                     var orders = Grid(v, "dgvMaster");
+                    // a range without orders empties both lists
+                    App.Get<UIDatePicker>(v, "dpSdate").Value = DateTime.Today.AddDays(-9);
+                    App.Get<UIDatePicker>(v, "dpEdate").Value = DateTime.Today.AddDays(-8);
+                    Click(v, "btnQuery");
+                    Assert.Equal(0, Grid(v, "dgvDetail").Rows.Count);
+                    App.Get<UIDatePicker>(v, "dpEdate").Value = DateTime.Today;
+                    Click(v, "btnQuery");
                     Assert.Equal(order, orders.Rows.Cast<DataGridViewRow>().Single().Cells["dmNo"].Value);
                     orders.Rows[0].Selected = true;
                     Click(v, "btnClose");
