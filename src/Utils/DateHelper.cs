@@ -53,7 +53,7 @@ namespace IxsaRen.Utils
                     dpEdate.Value = dt.AddDays(-1);
                     break;
                 case "本周":
-                    dpSdate.Value = dt.AddDays(1 - Convert.ToInt32(dt.DayOfWeek.ToString("d")));
+                    dpSdate.Value = dt.AddDays(0 - (Convert.ToInt32(dt.DayOfWeek.ToString("d")) + 6) % 7);
                     dpEdate.Value =dpSdate.Value.AddDays(6);
                     break;
                 case "本月":
@@ -69,8 +69,8 @@ namespace IxsaRen.Utils
                     dpEdate.Value = new DateTime(dt.Year, 12, 31);//本年度末
                     break;
                 case "上周":
-                    dpSdate.Value = dt.AddDays(Convert.ToInt32(1 - Convert.ToInt32(dt.DayOfWeek)) - 7);//上周起 
-                    dpEdate.Value = dt.AddDays(Convert.ToInt32(1 - Convert.ToInt32(dt.DayOfWeek)) - 7).AddDays(6);// 上周末
+                    dpSdate.Value = dt.AddDays(0 - (Convert.ToInt32(dt.DayOfWeek) + 6) % 7 - 7);//上周起 
+                    dpEdate.Value = dt.AddDays(0 - (Convert.ToInt32(dt.DayOfWeek) + 6) % 7 - 7).AddDays(6);// 上周末
                     break;
                 case "上月":
                     dpSdate.Value = dt.AddDays(1 - dt.Day).AddMonths(-1);//上月初
