@@ -203,7 +203,15 @@ namespace IxsaRen.WarehouseManage
                 for (int i = 0; i < list.Count; i++)
                 {
                     setVal(row, "doubleClick", list[i].ToString());
-                    row = dgv.Rows.Add();
+                    if (cutArr[0] == "1")
+                    {
+                        row = dgv.Rows.Add();
+                    }
+                    else
+                    {
+                        ((DataTable)dgv.DataSource).Rows.Add();
+                        row = dgv.Rows.Count - 1;
+                    }
                     dgv.Rows[row].Cells["bdWarehouse"].Value = valueStore;
                 }
             }
@@ -229,7 +237,7 @@ namespace IxsaRen.WarehouseManage
                     {
                         if (dgv.Rows[i].Cells["bdBmNo"].Value.ToString() != string.Empty)
                         {
-                            if (Convert.ToString(dgv.Rows[i].Cells["bdQuantity"].Value) != "" && Convert.ToString(dgv.Rows[i].Cells["bdQuantity"].Value) != "")
+                            if (Convert.ToString(dgv.Rows[i].Cells["bdQuantity"].Value) != "" && Convert.ToString(dgv.Rows[i].Cells["bdMonovalent"].Value) != "")
                             {
                                 decimal monovalent = decimal.Parse(dgv.Rows[i].Cells["bdMonovalent"].Value.ToString());
                                 decimal count = decimal.Parse(dgv.Rows[i].Cells["bdQuantity"].Value.ToString());
@@ -296,7 +304,7 @@ namespace IxsaRen.WarehouseManage
             dgv.Rows[row].Cells["bdUnit"].Value = dtGoods.Rows[0]["gmUnit"].ToString();
             decimal PiPrice = ModelQuery.FindScalarInt<GoodsInvertory>("giPrice",
                 string.Format("giGmNo='{0}' AND giWarehouse='{1}'",
-                                                                gmNo, cbobmWarehouse.SelectedValue));
+                                                                gmNo, dgv.Rows[row].Cells["bdWarehouse"].Value));
             dgv.Rows[row].Cells["bdMonovalent"].Value = PiPrice;
             dgv.Rows[row].Cells["bdQuantity"].Value = 0;
             dgv.Rows[row].Cells["bdMonoTotal"].Value = 0;
@@ -740,7 +748,10 @@ namespace IxsaRen.WarehouseManage
                     case 8:
                         FindGoods(siRow, "doubleClick");
                         int rows = dgv.Rows.Count;
-                        dgv.Rows[rows - 1].Cells["bdWarehouse"].Value = dgv.Rows[rows - 2].Cells["bdWarehouse"].Value;
+                        if (rows > 1)
+                        {
+                            dgv.Rows[rows - 1].Cells["bdWarehouse"].Value = dgv.Rows[rows - 2].Cells["bdWarehouse"].Value;
+                        }
                         break;
                 }
             }
