@@ -256,7 +256,15 @@ namespace IxsaRen.WarehouseManage
                 for (int i = 0; i < list.Count; i++)
                 {
                     setVal(row, "doubleClick", list[i].ToString());
-                    row = dgv.Rows.Add();
+                    if (cutArr[0] == "1")
+                    {
+                        row = dgv.Rows.Add();
+                    }
+                    else
+                    {
+                        (dgv.DataSource as DataTable).Rows.Add();
+                        row = dgv.Rows.Count - 1;
+                    }
                     //如果双击选择新商品后，对应的货号等商品不能空，而表仓库输入可以空。所以选中新商品时，要给表仓库输入的值
                     dgv.Rows[row].Cells["sdWarehouse"].Value = warehouseNo;
                 }
@@ -383,7 +391,7 @@ namespace IxsaRen.WarehouseManage
 
             //成本价
             decimal cbcb = ModelQuery.FindScalarInt<GoodsInvertory>("giPrice",
-                string.Format("giGmNo='{0}' AND giWarehouse='{1}'", EscapeQuotes(gmNo), EscapeQuotes(Convert.ToString(cbosmWarehouse.SelectedValue))));
+                string.Format("giGmNo='{0}' AND giWarehouse='{1}'", EscapeQuotes(gmNo), EscapeQuotes(Convert.ToString(dgv.Rows[row].Cells["sdWarehouse"].Value))));
 
             dgv.Rows[row].Cells["sdMonovalent"].Value = cbcb;
             dgv.Rows[row].Cells["sdPrice"].Value = dt.Rows[0]["gmPrice"].ToString();
@@ -408,7 +416,7 @@ namespace IxsaRen.WarehouseManage
             dgv.Rows[row].Cells["sdSaleTotal"].Value = (SumDeliDetailQua == "" ? 0 : decimal.Parse(SumDeliDetailQua));
 
             //库存数量
-            decimal gmStock = ModelQuery.getSum<GoodsInvertory>("giStock", string.Format("giGmNo='{0}' AND giWarehouse='{1}'", EscapeQuotes(gmNo), EscapeQuotes(Convert.ToString(cbosmWarehouse.SelectedValue))));
+            decimal gmStock = ModelQuery.getSum<GoodsInvertory>("giStock", string.Format("giGmNo='{0}' AND giWarehouse='{1}'", EscapeQuotes(gmNo), EscapeQuotes(Convert.ToString(dgv.Rows[row].Cells["sdWarehouse"].Value))));
 
             dgv.Rows[row].Cells["sdStock"].Value = gmStock;
             // Counted quantity starts at 0 until the user types it, so a new row shows a loss
@@ -513,7 +521,10 @@ namespace IxsaRen.WarehouseManage
                     {
                         FindGoods(row, "doubleClick");
                         int lastIndexRow = dgv.Rows.Count;
-                        dgv.Rows[lastIndexRow - 1].Cells["sdWarehouse"].Value = dgv.Rows[lastIndexRow - 2].Cells["sdWarehouse"].Value;
+                        if (dgv.Rows.Count > 1)
+                        {
+                            dgv.Rows[lastIndexRow - 1].Cells["sdWarehouse"].Value = dgv.Rows[lastIndexRow - 2].Cells["sdWarehouse"].Value;
+                        }
                     }
                 }
             }
@@ -794,8 +805,8 @@ namespace IxsaRen.WarehouseManage
 
             for (int i = 0; i < dgv.Rows.Count - 1; i++)
             {
-                if (Convert.ToDecimal(dgv.Rows[i].Cells["sdWarehouse"].Value) <= 0) rowQuantity++;
-                if (dgv.Rows[i].Cells["sdWarehouse"].Value == null) nulwarehouseNum++;
+                if (Convert.ToDecimal(dgv.Rows[i].Cells["sdQuantity"].Value) < 0) rowQuantity++;
+                if (string.IsNullOrEmpty(Convert.ToString(dgv.Rows[i].Cells["sdWarehouse"].Value))) nulwarehouseNum++;
             }
 
             w = nulwarehouseNum;

@@ -248,6 +248,32 @@ namespace IxsaRen.Tests
                 Assert.Equal(new[] { "是" }, Column(dgv, "smAudit"));
                 Assert.Equal(new[] { "主仓库" }, Column(dgv, "whName"));
             });
+
+            // a line given the branch warehouse in the warehouse picker counts the branch's stock
+            Seed.Stock(Gm, Branch, 3m, 5m);
+            App.Run(() =>
+            {
+                App.When<FStockingAddModify>(f =>
+                {
+                    var g = Ctl<UIDataGridView>(f, "dgv");
+                    App.When<FWarehouseList>(w =>
+                    {
+                        var list = Ctl<UIDataGridView>(w, "dgv");
+                        DoubleClick(list, list.Rows.Cast<DataGridViewRow>().First(r => r.Cells["whNo"].Value.ToString() == Branch).Index);
+                    });
+                    g.CurrentCell = g.Rows[0].Cells[0];
+                    DoubleClick(g, 0);
+                    Scan(f, "6901");
+                    Assert.Equal(3m, Convert.ToDecimal(g.Rows[0].Cells["sdStock"].Value));
+                    Type(g, 0, "sdQuantity", "4");
+                    Click(f, "btnOK");
+                    Click(f, "btnAudit");
+                    f.Close();
+                });
+                Click(page, "btnAdd");
+            });
+            Assert.Equal(4m, Seed.StockOf(Gm, Branch));
+            Assert.Equal(8m, Seed.StockOf(Gm, Main));
         }
 
         [Fact]
