@@ -200,6 +200,7 @@ namespace IxsaRen.Finance
                 Text = aUdit;
             }
             dgv.DataSource = QueryData.query(SQL, condition, Value, Text, OrderBy);
+            FooterSum();
         }
 
         private void txtValue_KeyDown(object sender, KeyEventArgs e)
