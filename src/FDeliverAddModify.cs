@@ -554,7 +554,7 @@ namespace IxsaRen
                 }
                 // The row-adding call must match the grid's mode: unbound for a new note, bound to
                 // a DataTable for an edit.
-                if (cutArr[0] == "1")//新增
+                if (cutArr[0] == "1" || dgv.DataSource == null)//新增
                 {
                     int newrow = dgv.Rows.Add();
                     // The picked warehouse is carried to the new row only when exactly one
@@ -577,7 +577,7 @@ namespace IxsaRen
                 for (int i = 0; i < returnList.Count; i++)
                 {
                     setVal(row, "doubleClick", returnList[i].ToString());
-                    if (cutArr[0] == "1") { row = dgv.Rows.Add(); } else { ((DataTable)dgv.DataSource).Rows.Add(); row = dgv.Rows.Count - 1; }
+                    if (cutArr[0] == "1" || dgv.DataSource == null) { row = dgv.Rows.Add(); } else { ((DataTable)dgv.DataSource).Rows.Add(); row = dgv.Rows.Count - 1; }
                     dgv.Rows[row].Cells["ddWarehouse"].Value = whNo;
                 }
             }
