@@ -184,14 +184,15 @@ namespace IxsaRen.Procurement
             int dateZero = 0;
             int dateZeroP1 = 0;
             // The last row is skipped as the blank entry row. Quantity or price cells that are
-            // empty or hold text will make decimal.Parse throw.
+            // empty or hold text are counted as incomplete.
             for (int i = 0; i < dgv.Rows.Count - 1; i++)
             {
-                if (decimal.Parse(Convert.ToString(dgv.Rows[i].Cells["pdQuantity"].Value)) <= (decimal)(0))
+                decimal quantity, monovalent;
+                if (!decimal.TryParse(Convert.ToString(dgv.Rows[i].Cells["pdQuantity"].Value), out quantity) || quantity <= (decimal)(0))
                 {
                     dateZero++;
                 }
-                if (decimal.Parse(Convert.ToString(dgv.Rows[i].Cells["pdMonovalent"].Value)) <= (decimal)(0))
+                if (!decimal.TryParse(Convert.ToString(dgv.Rows[i].Cells["pdMonovalent"].Value), out monovalent) || monovalent <= (decimal)(0))
                 {
                     dateZeroP1++;
                 }
