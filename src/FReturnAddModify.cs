@@ -1015,8 +1015,8 @@ namespace IxsaRen
                             // Unposting adds the returned quantity and value back to stock.
                             gi.giStock -= qty;
                             gi.giTotal -= qty * price;
-                            // A zero or negative total value resets the average price to 0.
-                            if (gi.giTotal <= 0)
+                            // A zero or negative total value, or no stock, resets the average price to 0.
+                            if (gi.giTotal <= 0 || gi.giStock == 0)
                             {
                                 gi.giPrice = 0;
                             }
