@@ -33,7 +33,7 @@ namespace IxsaRen
             int s = 0;
             foreach (PropertyInfo pis in type.GetProperties())
             {
-                sps[s] = new SqlParameter(pis.Name + "", pis.GetValue(t));
+                sps[s] = new SqlParameter(pis.Name + "", pis.GetValue(t) ?? DBNull.Value);
                 s++;
             }
             int result = DBHelper.ExecuteNonQuery(sql, sps);
