@@ -3,7 +3,7 @@ namespace IxsaRen
     /// <summary>
     /// 采购入库单（ProcurementMster.pmCategory = "1"）编辑窗体的设计器部分。
     /// Laid out like the purchase return form (FReturnAddModify); fields, components and
-    /// Dispose(bool) are declared in FProcurementAddModify.cs / FProcurementAddModify.2.cs.
+    /// Dispose(bool) are declared in FProcurementAddModify.cs / FProcurementAddModify.LinesAndAudit.cs.
     /// </summary>
     partial class FProcurementAddModify
     {
