@@ -776,8 +776,8 @@ namespace IxsaRen.WarehouseManage
                 return;
             }
 
-            int sdQuantity0 = 0;
-            int sdWarehouse0 = checkDate(out sdQuantity0);
+            int sdWarehouse0 = 0;
+            int sdQuantity0 = checkDate(out sdWarehouse0);
             if (sdQuantity0 > 0 || sdWarehouse0 > 0)
             {
                 this.ShowWarningDialog("数据输入不完整，请核对后进行", false);
@@ -955,8 +955,8 @@ namespace IxsaRen.WarehouseManage
         private void Audit()
         {
             //判断是否有单元格没有填写
-            int sdQuantity = 0;
-            int sdWarehouse = checkDate(out sdQuantity);
+            int sdWarehouse = 0;
+            int sdQuantity = checkDate(out sdWarehouse);
             if (sdQuantity > 0 || sdWarehouse > 0)
             {
                 this.ShowWarningDialog("数据输入不完整，请核对后进行", false);
