@@ -64,19 +64,19 @@ namespace IxsaRen
             dgv.Rows[row].Cells["ddDiscount"].Value = 100;
             // The row's warehouse must already be set, because the unit cost is read from stock in
             // that warehouse.
-            string strVal = dgv.Rows[row].Cells["ddWarehouse"].Value.ToString();
-            string strVal2 = dgv.Rows[row].Cells["ddGmNo"].Value.ToString();
+            string warehouse = dgv.Rows[row].Cells["ddWarehouse"].Value.ToString();
+            string gmNo = dgv.Rows[row].Cells["ddGmNo"].Value.ToString();
             // The unit cost is the current average cost (giPrice) of this goods in this warehouse.
             // The discounted price starts equal to it, which matches the discount of 100.
-            decimal num = ModelQuery.FindScalarInt<GoodsInvertory>("giPrice", string.Concat(new string[]
+            decimal monovalent = ModelQuery.FindScalarInt<GoodsInvertory>("giPrice", string.Concat(new string[]
             {
                 "giWarehouse='",
-                EscapeLiteral(strVal),
+                EscapeLiteral(warehouse),
                 "' AND giGmNo='",
-                EscapeLiteral(strVal2),
+                EscapeLiteral(gmNo),
                 "'"
             }));
-            dgv.Rows[row].Cells["ddMonovalent"].Value = num;
+            dgv.Rows[row].Cells["ddMonovalent"].Value = monovalent;
             // The list price comes from the goods master and is formatted with the global decimal
             // places. The unit cost above is stored unformatted.
             dgv.Rows[row].Cells["ddPrice"].Value = (decimal.Parse(dt.Rows[0]["gmPrice"].ToString())).ToString(GlobalValues.DecimalPlaces);
@@ -99,24 +99,24 @@ namespace IxsaRen
                 return;
             }
             string val = txtBarcode.Text.Trim();
-            string text = dgv.Rows[dgv.Rows.Count - 1].Cells["ddWarehouse"].Value.ToString();
-            LikeQuery.GetTable(dgv1, text, val);
+            string warehouse = dgv.Rows[dgv.Rows.Count - 1].Cells["ddWarehouse"].Value.ToString();
+            LikeQuery.GetTable(dgv1, warehouse, val);
             calculate();
         }
 
         private void dgv1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            int num = dgv.Rows.Count - 1;
+            int row = dgv.Rows.Count - 1;
             // The list value is split on '&', and the first part is the goods number passed to
             // setVal.
-            string text = dgv1.SelectedRows[0].Cells["gmNo"].Value.ToString();
-            returnCutArr = text.Split(new char[]
+            string gmNo = dgv1.SelectedRows[0].Cells["gmNo"].Value.ToString();
+            returnCutArr = gmNo.Split(new char[]
             {
                 '&'
             });
             // CheckGoods returning true means the goods are not added. The popup closes and the
             // search text is cleared.
-            if (CheckGoods(text))
+            if (CheckGoods(gmNo))
             {
                 dgv1.Visible = false;
                 txtBarcode.Text = string.Empty;
@@ -124,7 +124,7 @@ namespace IxsaRen
             }
             // Fills the trailing blank row and then appends a new blank one. When cutArr[0] is
             // "1", rows go straight onto the grid; otherwise they go onto the bound DataTable.
-            setVal(num, "doubleClick", returnCutArr[0]);
+            setVal(row, "doubleClick", returnCutArr[0]);
             if (cutArr[0] == "1" || dgv.DataSource == null)
             {
                 dgv.Rows.Add();
@@ -221,10 +221,10 @@ namespace IxsaRen
                 ShowWarningDialog("请先选择仓库", false);
                 return;
             }
-            string text = dgv.Rows[0].Cells["ddWarehouse"].Value.ToString();
-            string text2 = cbodmClient.SelectedValue.ToString();
+            string warehouse = dgv.Rows[0].Cells["ddWarehouse"].Value.ToString();
+            string client = cbodmClient.SelectedValue.ToString();
             Sales.FDeliOrderView fdeliOrderView = new Sales.FDeliOrderView();
-            fdeliOrderView.sendVal = text2 + "&";
+            fdeliOrderView.sendVal = client + "&";
             fdeliOrderView.ShowDialog();
             returnVal = fdeliOrderView.returnVal;
             if (returnVal != "&")
@@ -233,41 +233,41 @@ namespace IxsaRen
                 // added directly.
                 dgv.Rows.RemoveAt(dgv.Rows.Count - 1);
                 dgv.DataSource = null;
-                int num = 0;
+                int row = 0;
                 returnCutArr = returnVal.Split(new char[]
                 {
                     '&'
                 });
                 // The first '&' part is the chosen order number, and its detail lines are copied.
-                DataTable dataTable = ModelQuery.ToTable<DeliverDetail>("ddDmNo='" + EscapeLiteral(returnCutArr[0]) + "'");
+                DataTable orderLines = ModelQuery.ToTable<DeliverDetail>("ddDmNo='" + EscapeLiteral(returnCutArr[0]) + "'");
                 Random random = new Random();
-                for (int i = 0; i < dataTable.Rows.Count; i++)
+                for (int i = 0; i < orderLines.Rows.Count; i++)
                 {
-                    num = dgv.Rows.Add();
+                    row = dgv.Rows.Add();
                     random.Next(1, 1000000000);
                     // Each copied line gets a random 10-digit key; for example 12345 becomes
                     // "0000012345". The first Next call's result is discarded.
-                    string text3 = random.Next(1, 1000000000).ToString().PadLeft(10, '0');
-                    dgv.Rows[num].Cells["ddDmNo"].Value = txtdmNo.Text;
-                    dgv.Rows[num].Cells["ddWarehouse"].Value = text;
-                    dgv.Rows[num].Cells["ddNo"].Value = text3;
-                    dgv.Rows[num].Cells["ddGmNo"].Value = dataTable.Rows[i]["ddGmNo"].ToString();
-                    dgv.Rows[num].Cells["ddBarcode"].Value = dataTable.Rows[i]["ddBarcode"].ToString();
-                    dgv.Rows[num].Cells["ddName"].Value = dataTable.Rows[i]["ddName"].ToString();
-                    dgv.Rows[num].Cells["ddModel"].Value = dataTable.Rows[i]["ddModel"].ToString();
-                    dgv.Rows[num].Cells["ddUnit"].Value = dataTable.Rows[i]["ddUnit"].ToString();
-                    dgv.Rows[num].Cells["ddQuantity"].Value = dataTable.Rows[i]["ddQuantity"].ToString();
-                    dgv.Rows[num].Cells["ddDiscount"].Value = 100;
-                    dgv.Rows[num].Cells["ddMonovalent"].Value = dataTable.Rows[i]["ddMonovalent"].ToString();
-                    dgv.Rows[num].Cells["ddPrice"].Value = decimal.Parse(dataTable.Rows[i]["ddPrice"].ToString()).ToString(GlobalValues.DecimalPlaces);
-                    dgv.Rows[num].Cells["ddDmNo"].Value = txtdmNo.Text;
-                    dgv.Rows[num].Cells["ddBatch"].Value = "";
-                    dgv.Rows[num].Cells["ddRemark"].Value = "";
+                    string ddNo = random.Next(1, 1000000000).ToString().PadLeft(10, '0');
+                    dgv.Rows[row].Cells["ddDmNo"].Value = txtdmNo.Text;
+                    dgv.Rows[row].Cells["ddWarehouse"].Value = warehouse;
+                    dgv.Rows[row].Cells["ddNo"].Value = ddNo;
+                    dgv.Rows[row].Cells["ddGmNo"].Value = orderLines.Rows[i]["ddGmNo"].ToString();
+                    dgv.Rows[row].Cells["ddBarcode"].Value = orderLines.Rows[i]["ddBarcode"].ToString();
+                    dgv.Rows[row].Cells["ddName"].Value = orderLines.Rows[i]["ddName"].ToString();
+                    dgv.Rows[row].Cells["ddModel"].Value = orderLines.Rows[i]["ddModel"].ToString();
+                    dgv.Rows[row].Cells["ddUnit"].Value = orderLines.Rows[i]["ddUnit"].ToString();
+                    dgv.Rows[row].Cells["ddQuantity"].Value = orderLines.Rows[i]["ddQuantity"].ToString();
+                    dgv.Rows[row].Cells["ddDiscount"].Value = 100;
+                    dgv.Rows[row].Cells["ddMonovalent"].Value = orderLines.Rows[i]["ddMonovalent"].ToString();
+                    dgv.Rows[row].Cells["ddPrice"].Value = decimal.Parse(orderLines.Rows[i]["ddPrice"].ToString()).ToString(GlobalValues.DecimalPlaces);
+                    dgv.Rows[row].Cells["ddDmNo"].Value = txtdmNo.Text;
+                    dgv.Rows[row].Cells["ddBatch"].Value = "";
+                    dgv.Rows[row].Cells["ddRemark"].Value = "";
                 }
                 // After the copied lines, a blank entry row is appended and given the first row's
                 // warehouse.
-                num = dgv.Rows.Add();
-                dgv.Rows[num].Cells["ddWarehouse"].Value = dgv.Rows[0].Cells["ddWarehouse"].Value;
+                row = dgv.Rows.Add();
+                dgv.Rows[row].Cells["ddWarehouse"].Value = dgv.Rows[0].Cells["ddWarehouse"].Value;
                 // Order numbers build up as "A;B;" and are shown as "A;B". The client is then
                 // locked so later orders match it.
                 orderNo = orderNo + returnCutArr[0] + ";";
@@ -292,17 +292,17 @@ namespace IxsaRen
         /// </summary>
         private void txtBarcode_ButtonClick(object sender, EventArgs e)
         {
-            int num = dgv.Rows.Count - 1;
+            int row = dgv.Rows.Count - 1;
             if (dgv.Rows.Count == 1 && string.IsNullOrEmpty(Convert.ToString(dgv.Rows[0].Cells["ddWarehouse"].Value)))
             {
                 getWarehouse();
                 return;
             }
-            if (dgv.Rows.Count > 1 && string.IsNullOrEmpty(Convert.ToString(dgv.Rows[num].Cells["ddWarehouse"].Value)))
+            if (dgv.Rows.Count > 1 && string.IsNullOrEmpty(Convert.ToString(dgv.Rows[row].Cells["ddWarehouse"].Value)))
             {
-                dgv.Rows[num].Cells["ddWarehouse"].Value = dgv.Rows[0].Cells["ddWarehouse"].Value;
+                dgv.Rows[row].Cells["ddWarehouse"].Value = dgv.Rows[0].Cells["ddWarehouse"].Value;
             }
-            FindGoods(num, "choose");
+            FindGoods(row, "choose");
             if (dgv.Rows.Count > 1)
             {
                 int index = dgv.Rows.Count;
@@ -318,17 +318,17 @@ namespace IxsaRen
             // row if empty.
             if (e.KeyCode == Keys.Return)
             {
-                string strVal = string.Empty;
-                string text = txtBarcode.Text.Trim();
+                string warehouse = string.Empty;
+                string barcode = txtBarcode.Text.Trim();
                 if (txtBarcode.Text.Trim().Length <= 0)
                 {
                     return;
                 }
-                int num = dgv.Rows.Count - 1;
+                int row = dgv.Rows.Count - 1;
                 if (dgv.Rows.Count == 1)
                 {
-                    strVal = Convert.ToString(dgv.Rows[0].Cells["ddWarehouse"].Value);
-                    if (string.IsNullOrEmpty(strVal))
+                    warehouse = Convert.ToString(dgv.Rows[0].Cells["ddWarehouse"].Value);
+                    if (string.IsNullOrEmpty(warehouse))
                     {
                         getWarehouse();
                         txtBarcode.Text = string.Empty;
@@ -337,49 +337,49 @@ namespace IxsaRen
                 }
                 else
                 {
-                    int num2 = dgv.Rows.Count - 1;
-                    strVal = Convert.ToString(dgv.Rows[num2].Cells["ddWarehouse"].Value);
-                    if (string.IsNullOrEmpty(strVal))
+                    int lastRow = dgv.Rows.Count - 1;
+                    warehouse = Convert.ToString(dgv.Rows[lastRow].Cells["ddWarehouse"].Value);
+                    if (string.IsNullOrEmpty(warehouse))
                     {
-                        dgv.Rows[num2].Cells["ddWarehouse"].Value = dgv.Rows[0].Cells["ddWarehouse"].Value;
-                        strVal = Convert.ToString(dgv.Rows[num2].Cells["ddWarehouse"].Value);
+                        dgv.Rows[lastRow].Cells["ddWarehouse"].Value = dgv.Rows[0].Cells["ddWarehouse"].Value;
+                        warehouse = Convert.ToString(dgv.Rows[lastRow].Cells["ddWarehouse"].Value);
                     }
                 }
-                DataTable dataTable = null;
+                DataTable goods = null;
                 // This first checks that the barcode exists in stock for that warehouse.
                 // BarcodeMulti then resolves it to a single goods item, and an empty result stops
                 // without a message.
-                dataTable = DBHelper.ExecuteTable("SELECT GM.gmNo,GM.gmBarcode,GM.gmName,GI.giWarehouse\r\n                                FROM GoodsMaster AS GM\r\n                                RIGHT JOIN GoodsInvertory AS GI ON GI.giGmNo = GM.gmNo\r\n                                WHERE GI.giWarehouse=@warehouse\r\n                                AND GM.gmBarcode=@barcode \r\n                                ", new SqlParameter[]
+                goods = DBHelper.ExecuteTable("SELECT GM.gmNo,GM.gmBarcode,GM.gmName,GI.giWarehouse\r\n                                FROM GoodsMaster AS GM\r\n                                RIGHT JOIN GoodsInvertory AS GI ON GI.giGmNo = GM.gmNo\r\n                                WHERE GI.giWarehouse=@warehouse\r\n                                AND GM.gmBarcode=@barcode \r\n                                ", new SqlParameter[]
                 {
-                    new SqlParameter("@warehouse", strVal),
+                    new SqlParameter("@warehouse", warehouse),
                     new SqlParameter("@barcode", txtBarcode.Text.Trim())
                 });
-                if (dataTable.Rows.Count <= 0)
+                if (goods.Rows.Count <= 0)
                 {
                     ShowWarningDialog("没有符合条件的记录", false);
                     txtBarcode.Text = string.Empty;
                     return;
                 }
                 txtBarcode.Text = string.Empty;
-                dataTable = BarcodeMulti.multi(strVal, text);
-                if (dataTable.Rows.Count <= 0)
+                goods = BarcodeMulti.multi(warehouse, barcode);
+                if (goods.Rows.Count <= 0)
                 {
                     return;
                 }
-                string val = dataTable.Rows[0]["gmNo"].ToString();
+                string gmNo = goods.Rows[0]["gmNo"].ToString();
                 // Only stock rows with a positive quantity match, so goods with no stock are
                 // refused here.
-                dataTable = ModelQuery.ToTable<GoodsInvertory>(string.Concat(new string[]
+                goods = ModelQuery.ToTable<GoodsInvertory>(string.Concat(new string[]
                 {
                     "giWarehouse='",
-                    EscapeLiteral(strVal),
+                    EscapeLiteral(warehouse),
                     "' AND giGmNo='",
-                    EscapeLiteral(val),
+                    EscapeLiteral(gmNo),
                     "' AND giStock > 0"
                 }));
-                if (dataTable.Rows.Count > 0)
+                if (goods.Rows.Count > 0)
                 {
-                    if (decimal.Parse(dataTable.Rows[0]["giStock"].ToString()) <= decimal.Zero)
+                    if (decimal.Parse(goods.Rows[0]["giStock"].ToString()) <= decimal.Zero)
                     {
                         ShowWarningDialog("商品库存数为0", false);
                         txtBarcode.Text = string.Empty;
@@ -392,17 +392,17 @@ namespace IxsaRen
                     txtBarcode.Text = string.Empty;
                     return;
                 }
-                if (CheckGoods(val))
+                if (CheckGoods(gmNo))
                 {
                     txtBarcode.Text = string.Empty;
                     return;
                 }
                 // Same add path as the double click: fill the blank row, append a new one, and
                 // carry the warehouse down.
-                setVal(num, "doubleClick", val);
+                setVal(row, "doubleClick", gmNo);
                 if (cutArr[0] == "1" || dgv.DataSource == null)
                 {
-                    num = dgv.Rows.Add();
+                    row = dgv.Rows.Add();
                 }
                 else
                 {
@@ -425,20 +425,20 @@ namespace IxsaRen
         private void btnAudit_Click(object sender, EventArgs e)
         {
             string dmNo = txtdmNo.Text;
-            int num = Convert.ToInt32(DBHelper.ExecuteScalar("SELECT pdMoney\r\n                        FROM PaymentMaster AS PM\r\n                        INNER JOIN PaymentDetail AS PD ON PD.pdPmNo = PM.pmNo\r\n                        WHERE PM.pmAudit='1'\r\n                        AND PD.pdOrder=@order", new SqlParameter[]
+            int paid = Convert.ToInt32(DBHelper.ExecuteScalar("SELECT pdMoney\r\n                        FROM PaymentMaster AS PM\r\n                        INNER JOIN PaymentDetail AS PD ON PD.pdPmNo = PM.pmNo\r\n                        WHERE PM.pmAudit='1'\r\n                        AND PD.pdOrder=@order", new SqlParameter[]
             {
                 new SqlParameter("@order", dmNo)
             }));
-            int num2 = Convert.ToInt32(DBHelper.ExecuteScalar("SELECT idMoney\r\n                        FROM InvoiceMaster AS IM \r\n                        INNER JOIN InvoiceDetail AS ID ON ID.idImNo=IM.imNo \r\n                        WHERE IM.imAudit='1'\r\n                        AND ID.idOrder=@order", new SqlParameter[]
+            int invoiced = Convert.ToInt32(DBHelper.ExecuteScalar("SELECT idMoney\r\n                        FROM InvoiceMaster AS IM \r\n                        INNER JOIN InvoiceDetail AS ID ON ID.idImNo=IM.imNo \r\n                        WHERE IM.imAudit='1'\r\n                        AND ID.idOrder=@order", new SqlParameter[]
             {
                 new SqlParameter("@order", dmNo)
             }));
-            if (num > 0)
+            if (paid > 0)
             {
                 ShowWarningDialog("不能进行反审核操作，本单有收付款关联。", false);
                 return;
             }
-            if (num2 > 0)
+            if (invoiced > 0)
             {
                 ShowWarningDialog("不能进行反审核操作，本单有开票关联。", false);
                 return;
@@ -454,8 +454,8 @@ namespace IxsaRen
         /// </summary>
         private void Audit()
         {
-            int num;
-            if (checkDate(out num) > 0 || num > 0)
+            int noWarehouse;
+            if (checkDate(out noWarehouse) > 0 || noWarehouse > 0)
             {
                 ShowWarningDialog("数据输入不完整，请核对后进行", false);
                 return;
@@ -527,17 +527,17 @@ namespace IxsaRen
                 // Only rows with a database id are posted, so new or blank rows never touch stock.
                 if (!string.IsNullOrEmpty(Convert.ToString(dgv.Rows[i].Cells["id"].Value)))
                 {
-                    string value = dgv.Rows[i].Cells["ddWarehouse"].Value.ToString();
-                    string value2 = dgv.Rows[i].Cells["ddGmNo"].Value.ToString();
-                    decimal d = Convert.ToDecimal(dgv.Rows[i].Cells["ddQuantity"].Value);
+                    string warehouse = dgv.Rows[i].Cells["ddWarehouse"].Value.ToString();
+                    string gmNo = dgv.Rows[i].Cells["ddGmNo"].Value.ToString();
+                    decimal quantity = Convert.ToDecimal(dgv.Rows[i].Cells["ddQuantity"].Value);
                     Convert.ToDecimal(dgv.Rows[i].Cells["ddAmountMoney"].Value);
-                    decimal d2 = Convert.ToDecimal(dgv.Rows[i].Cells["ddMonovalent"].Value);
+                    decimal monovalent = Convert.ToDecimal(dgv.Rows[i].Cells["ddMonovalent"].Value);
                     GoodsInvertory goodsInvertory = ModelQuery.Find<GoodsInvertory>(string.Concat(new string[]
                     {
                         "giWarehouse='",
-                        EscapeLiteral(value),
+                        EscapeLiteral(warehouse),
                         "' and giGmNo='",
-                        EscapeLiteral(value2),
+                        EscapeLiteral(gmNo),
                         "'"
                     }));
                     if (goodsInvertory != null)
@@ -545,14 +545,14 @@ namespace IxsaRen
                         if (txtdmAudit.Text == "1")
                         {
                             deliverMstr.dmAudit = "1";
-                            string strVal = dgv.Rows[i].Cells["ddNo"].Value.ToString();
+                            string ddNo = dgv.Rows[i].Cells["ddNo"].Value.ToString();
                             // The stock before deduction is kept on the line as ddStock.
-                            ModelUpdateRows.UpdateSingleRow<DeliverDetail>("ddStock", goodsInvertory.giStock, "ddNo='" + EscapeLiteral(strVal) + "'");
-                            goodsInvertory.giStock -= d;
+                            ModelUpdateRows.UpdateSingleRow<DeliverDetail>("ddStock", goodsInvertory.giStock, "ddNo='" + EscapeLiteral(ddNo) + "'");
+                            goodsInvertory.giStock -= quantity;
                             // Average cost is recalculated from total value over quantity. For
                             // example, stock 10 with total 100, shipping 4 at cost 10, leaves
                             // stock 6, total 60 and price 10.
-                            goodsInvertory.giTotal -= d * d2;
+                            goodsInvertory.giTotal -= quantity * monovalent;
                             // At zero or below, the price and total are reset so the division
                             // never divides by zero.
                             if (goodsInvertory.giStock <= decimal.Zero)
@@ -568,8 +568,8 @@ namespace IxsaRen
                         else
                         {
                             deliverMstr.dmAudit = "0";
-                            goodsInvertory.giStock += d;
-                            goodsInvertory.giTotal += d * d2;
+                            goodsInvertory.giStock += quantity;
+                            goodsInvertory.giTotal += quantity * monovalent;
                             // On reversal, a still non-positive stock gets price 0, but the total
                             // is kept.
                             if (goodsInvertory.giStock <= decimal.Zero)
@@ -594,38 +594,38 @@ namespace IxsaRen
         /// </summary>
         private int checkStock()
         {
-            int num = 0;
+            int shortLines = 0;
             for (int i = 0; i < dgv.Rows.Count - 1; i++)
             {
-                decimal d = Convert.ToDecimal(dgv.Rows[i].Cells["ddQuantity"].Value);
-                string value = dgv.Rows[i].Cells["ddWarehouse"].Value.ToString();
-                string value2 = dgv.Rows[i].Cells["ddGmNo"].Value.ToString();
-                decimal d2 = ModelQuery.FindScalarInt<GoodsInvertory>("giStock", "giWarehouse='" + EscapeLiteral(value) + "' and giGmNo='" + EscapeLiteral(value2) + "'");
-                if (d > d2)
+                decimal quantity = Convert.ToDecimal(dgv.Rows[i].Cells["ddQuantity"].Value);
+                string warehouse = dgv.Rows[i].Cells["ddWarehouse"].Value.ToString();
+                string gmNo = dgv.Rows[i].Cells["ddGmNo"].Value.ToString();
+                decimal stock = ModelQuery.FindScalarInt<GoodsInvertory>("giStock", "giWarehouse='" + EscapeLiteral(warehouse) + "' and giGmNo='" + EscapeLiteral(gmNo) + "'");
+                if (quantity > stock)
                 {
-                    num++;
+                    shortLines++;
                 }
             }
-            return num;
+            return shortLines;
         }
 
         private void FooterSum()
         {
-            decimal d = default(decimal);
-            decimal d2 = default(decimal);
+            decimal quantity = default(decimal);
+            decimal money = default(decimal);
             for (int i = 0; i < dgv.Rows.Count; i++)
             {
                 // Rows with a blank quantity or amount, such as the entry row, are left out of the
                 // footer totals.
                 if (Convert.ToString(dgv.Rows[i].Cells["ddQuantity"].Value) != "" && Convert.ToString(dgv.Rows[i].Cells["ddAmountMoney"].Value) != "")
                 {
-                    d += decimal.Parse(dgv.Rows[i].Cells["ddQuantity"].Value.ToString());
-                    d2 += decimal.Parse(dgv.Rows[i].Cells["ddAmountMoney"].Value.ToString());
+                    quantity += decimal.Parse(dgv.Rows[i].Cells["ddQuantity"].Value.ToString());
+                    money += decimal.Parse(dgv.Rows[i].Cells["ddAmountMoney"].Value.ToString());
                 }
             }
             dgvFooter["ddWarehouse"] = "合计：";
-            dgvFooter["ddQuantity"] = d.ToString(GlobalValues.DecimalPlaces);
-            dgvFooter["ddAmountMoney"] = d2.ToString(GlobalValues.DecimalPlaces);
+            dgvFooter["ddQuantity"] = quantity.ToString(GlobalValues.DecimalPlaces);
+            dgvFooter["ddAmountMoney"] = money.ToString(GlobalValues.DecimalPlaces);
         }
     }
 }
