@@ -507,25 +507,25 @@ namespace IxsaRen.Finance
         //页脚显示统计
         void FooterSum()
         {
-            decimal d0 = 0;
-            decimal d1 = 0;
-            decimal d2 = 0;
-            decimal d3 = 0;
+            decimal monovalentSum = 0;
+            decimal amountMoneySum = 0;
+            decimal debtSum = 0;
+            decimal moneySum = 0;
             // Every row must hold numbers in all four cells, because each one is parsed without an
             // empty check.
             for (int k = 0; k < dgv.Rows.Count; k++)
             {
-                d0 += decimal.Parse(dgv.Rows[k].Cells["pdMonovalent"].Value.ToString());
-                d1 += decimal.Parse(dgv.Rows[k].Cells["pdAmountMoney"].Value.ToString());
-                d2 += decimal.Parse(dgv.Rows[k].Cells["pmDebt"].Value.ToString());
-                d3 += decimal.Parse(dgv.Rows[k].Cells["idMoney"].Value.ToString());
+                monovalentSum += decimal.Parse(dgv.Rows[k].Cells["pdMonovalent"].Value.ToString());
+                amountMoneySum += decimal.Parse(dgv.Rows[k].Cells["pdAmountMoney"].Value.ToString());
+                debtSum += decimal.Parse(dgv.Rows[k].Cells["pmDebt"].Value.ToString());
+                moneySum += decimal.Parse(dgv.Rows[k].Cells["idMoney"].Value.ToString());
             }
             #region 页脚
             dgvFooter["idOrder"] = "合计：";
-            dgvFooter["pdMonovalent"] = d0.ToString(GlobalValues.DecimalPlaces);
-            dgvFooter["pdAmountMoney"] = d1.ToString(GlobalValues.DecimalPlaces);
-            dgvFooter["pmDebt"] = d2.ToString(GlobalValues.DecimalPlaces);
-            dgvFooter["idMoney"] = d3.ToString(GlobalValues.DecimalPlaces);
+            dgvFooter["pdMonovalent"] = monovalentSum.ToString(GlobalValues.DecimalPlaces);
+            dgvFooter["pdAmountMoney"] = amountMoneySum.ToString(GlobalValues.DecimalPlaces);
+            dgvFooter["pmDebt"] = debtSum.ToString(GlobalValues.DecimalPlaces);
+            dgvFooter["idMoney"] = moneySum.ToString(GlobalValues.DecimalPlaces);
             #endregion
         }
 
