@@ -188,11 +188,11 @@ namespace IxsaRen.Procurement
             for (int i = 0; i < dgv.Rows.Count - 1; i++)
             {
                 decimal quantity, monovalent;
-                if (!decimal.TryParse(Convert.ToString(dgv.Rows[i].Cells["pdQuantity"].Value), out quantity) || quantity <= (decimal)(0))
+                if (!decimal.TryParse(Convert.ToString(dgv.Rows[i].Cells["pdQuantity"].Value), out quantity) || quantity <= 0)
                 {
                     dateZero++;
                 }
-                if (!decimal.TryParse(Convert.ToString(dgv.Rows[i].Cells["pdMonovalent"].Value), out monovalent) || monovalent <= (decimal)(0))
+                if (!decimal.TryParse(Convert.ToString(dgv.Rows[i].Cells["pdMonovalent"].Value), out monovalent) || monovalent <= 0)
                 {
                     dateZeroP1++;
                 }
