@@ -34,7 +34,7 @@ namespace IxsaRen
         }
 
         //初始化事件
-        private void FAlloList_Initialize(object sender, EventArgs e)
+        private void FAllotList_Initialize(object sender, EventArgs e)
         {
             loadData();
         }
@@ -649,7 +649,7 @@ namespace IxsaRen
             this.ControlBoxFillHoverColor = Color.FromArgb(51, 171, 160);
             this.Style = Sunny.UI.UIStyle.LayuiGreen;
             this.Text = "库存调拔";
-            this.Initialize += FAlloList_Initialize;
+            this.Initialize += FAllotList_Initialize;
             this.Controls.SetChildIndex(this.dgvFooter, 0);
             this.Controls.SetChildIndex(this.plTopButtion, 0);
             this.Controls.SetChildIndex(this.plQuery, 0);

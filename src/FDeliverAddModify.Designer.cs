@@ -1848,8 +1848,8 @@ namespace IxsaRen
             Text = "销售出库";
             TitleColor = System.Drawing.Color.FromArgb(0, 150, 136);
             ZoomScaleRect = new System.Drawing.Rectangle(15, 15, 800, 450);
-            ButtonOkClick += FSalesAddModify_ButtonOkClick;
-            Load += FSalesAddModify_Load;
+            ButtonOkClick += FDeliverAddModify_ButtonOkClick;
+            Load += FDeliverAddModify_Load;
             Controls.SetChildIndex(label29, 0);
             Controls.SetChildIndex(label28, 0);
             Controls.SetChildIndex(txtdmState, 0);

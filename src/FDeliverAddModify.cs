@@ -53,7 +53,7 @@ namespace IxsaRen
             FormSize.FrmSize(this);
         }
 
-        private void FSalesAddModify_Load(object sender, EventArgs e)
+        private void FDeliverAddModify_Load(object sender, EventArgs e)
         {
             load();
             FooterSum();
@@ -282,7 +282,7 @@ namespace IxsaRen
         /// <summary>
         /// 判断输入是否为空
         /// </summary>
-        private void FSalesAddModify_ButtonOkClick(object sender, EventArgs e)
+        private void FDeliverAddModify_ButtonOkClick(object sender, EventArgs e)
         {
             string flag = Convert.ToString(dgv.Rows[0].Cells["id"].Value);
             // A grid holding only the blank entry row, with no saved id, means there is nothing to

@@ -1492,7 +1492,7 @@ namespace IxsaRen.Sales
             this.Text = "销售退货";
             this.ZoomScaleRect = new System.Drawing.Rectangle(19, 19, 800, 450);
             this.ButtonOkClick += new System.EventHandler(this.FSalesReturnAddModify_ButtonOkClick);
-            this.Load += new System.EventHandler(this.FReturnAddModify_Load);
+            this.Load += new System.EventHandler(this.FSalesReturnAddModify_Load);
             this.Controls.SetChildIndex(this.label27, 0);
             this.Controls.SetChildIndex(this.label28, 0);
             this.Controls.SetChildIndex(this.txtdmState, 0);

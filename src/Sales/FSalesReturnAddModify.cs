@@ -37,7 +37,7 @@ namespace IxsaRen.Sales
         /// <summary>
         /// 窗口加载
         /// </summary>
-        private void FReturnAddModify_Load(object sender, EventArgs e)
+        private void FSalesReturnAddModify_Load(object sender, EventArgs e)
         {
             load();
             FooterSum();
