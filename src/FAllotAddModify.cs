@@ -59,7 +59,7 @@ namespace IxsaRen
             {
                 txtamNo.Text = (GetServerDateTime.getTimestamp());//自动生成单据号。
                 dpamDate.Value = GetServerDateTime.getDateTime();
-                dgv.Rows.Add().ToString();
+                dgv.Rows.Add();
                 
                 // WarehouseCount is the number of warehouses on file. FindGoods uses a count of
                 // exactly 1 to decide whether a newly added row gets the source warehouse.

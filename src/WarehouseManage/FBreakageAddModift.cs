@@ -59,7 +59,7 @@ namespace IxsaRen.WarehouseManage
                 dpbmOperDate.Value = GetServerDateTime.getDateTime();
 
                 //新增默认添加一行
-                dgv.Rows.Add().ToString();
+                dgv.Rows.Add();
 
                 DataTable dt = ModelQuery.ToTable<WarehouseMaster>();
                 WarehouseCount = dt.Rows.Count;

@@ -67,7 +67,7 @@ namespace IxsaRen.WarehouseManage
                 dpsmStockingDate.Value = GetServerDateTime.getDateTime();
                 dpsmDate.Value = GetServerDateTime.getDateTime();
                 txtsmOperator.Text = GlobalValues.emNo;
-                dgv.Rows.Add().ToString();//加一行
+                dgv.Rows.Add();//加一行
                 DataTable WarehouseDt = ModelQuery.ToTable<WarehouseMaster>(null);
                 WarehouseCount = WarehouseDt.Rows.Count;
                 // SelectedValue is read only when at least one warehouse exists, since with an
