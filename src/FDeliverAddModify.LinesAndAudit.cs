@@ -123,7 +123,8 @@ namespace IxsaRen
                 return;
             }
             // Fills the trailing blank row and then appends a new blank one. When cutArr[0] is
-            // "1", rows go straight onto the grid; otherwise they go onto the bound DataTable.
+            // "1", or a picked sales order has unbound the grid, rows go straight onto the grid;
+            // otherwise they go onto the bound DataTable.
             setVal(row, "doubleClick", returnCutArr[0]);
             if (cutArr[0] == "1" || dgv.DataSource == null)
             {

@@ -552,8 +552,8 @@ namespace IxsaRen
                     ((DataTable)dgv.DataSource).Rows.Add();
                     row = 0;
                 }
-                // The row-adding call must match the grid's mode: unbound for a new note, bound to
-                // a DataTable for an edit.
+                // The row-adding call must match the grid's mode: unbound for a new note or after a
+                // sales order was picked, bound to a DataTable for an edit.
                 if (cutArr[0] == "1" || dgv.DataSource == null)//新增
                 {
                     int newrow = dgv.Rows.Add();

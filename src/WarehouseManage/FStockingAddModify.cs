@@ -796,7 +796,7 @@ namespace IxsaRen.WarehouseManage
         }
 
         /// <summary>
-        /// 返回<行数据为0的个数>
+        /// 返回<数量小于0的行数>
         /// 如果定义了输出变量，则返回<未选择商品列的个数>，需外部调用时在参数位置传入变量；
         /// </summary>
         private int checkDate(out int w)
