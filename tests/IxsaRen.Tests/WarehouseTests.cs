@@ -261,7 +261,6 @@ namespace IxsaRen.Tests
                         var list = Ctl<UIDataGridView>(w, "dgv");
                         DoubleClick(list, list.Rows.Cast<DataGridViewRow>().First(r => r.Cells["whNo"].Value.ToString() == Branch).Index);
                     });
-                    g.CurrentCell = g.Rows[0].Cells[0];
                     DoubleClick(g, 0);
                     Scan(f, "6901");
                     Assert.Equal(3m, Convert.ToDecimal(g.Rows[0].Cells["sdStock"].Value));
