@@ -250,13 +250,22 @@ namespace IxsaRen
             else 
             {
                 // For each picked item, the current row is filled and then a fresh row is appended
-                // with both warehouses. That fresh row becomes the next target, so the loop always
-                // ends with a blank trailing row.
+                // with both warehouses (to the grid when new, to its bound table when editing).
+                // That fresh row becomes the next target, so the loop always ends with a blank
+                // trailing row.
                 for (int i = 0; i < list.Count; i++)
                 {                
                     GmNo = list[i].ToString();
                     setVal(row, "doubleClick", list[i].ToString());
-                    row = dgv.Rows.Add();//增加记录                
+                    if (cutArr[0] == "1")
+                    {
+                        row = dgv.Rows.Add();//增加记录
+                    }
+                    else
+                    {
+                        ((DataTable)dgv.DataSource).Rows.Add();
+                        row = dgv.Rows.Count - 1;
+                    }
                     dgv.Rows[row].Cells["adWarehouseOut"].Value = warehouse;
                     dgv.Rows[row].Cells["adWarehouseIn"].Value = cboamWarehouseIn.SelectedValue;
                 }
@@ -406,11 +415,11 @@ namespace IxsaRen
 
             //获取单价
             decimal Batch = ModelQuery.FindScalarInt<GoodsInvertory>("giPrice",
-                string.Format("giGmNo={0} AND giWarehouse={1}", SqlLiteral(giGmNo), SqlLiteral(cboamWarehouseOut.SelectedValue)));
+                string.Format("giGmNo={0} AND giWarehouse={1}", SqlLiteral(giGmNo), SqlLiteral(dgv.Rows[row].Cells["adWarehouseOut"].Value)));
             dgv.Rows[row].Cells["adMonovalent"].Value = Batch;//金额
             //获取库存数量
             decimal Qty = ModelQuery.getSum<GoodsInvertory>("giStock",
-                string.Format("giGmNo={0} AND giWarehouse={1}", SqlLiteral(giGmNo), SqlLiteral(cboamWarehouseOut.SelectedValue)));
+                string.Format("giGmNo={0} AND giWarehouse={1}", SqlLiteral(giGmNo), SqlLiteral(dgv.Rows[row].Cells["adWarehouseOut"].Value)));
             dgv.Rows[row].Cells["adStock"].Value = Qty;
             // A new line starts at quantity 0. The user must raise it, because checkDate blocks
             // saving while any line is 0 or less.
@@ -925,10 +934,11 @@ namespace IxsaRen
                     case 4:
                         FindGoods(MaxRow, "doubleClick");
                         int count = dgv.Rows.Count;
-                        // This branch indexes count − 2 without checking the count, so it expects
-                        // at least two rows.
-                        dgv.Rows[count - 1].Cells["adWarehouseOut"].Value = dgv.Rows[count - 2].Cells["adWarehouseOut"].Value;
-                        dgv.Rows[count - 1].Cells["adWarehouseIn"].Value = dgv.Rows[count - 2].Cells["adWarehouseIn"].Value;
+                        if (count > 1)
+                        {
+                            dgv.Rows[count - 1].Cells["adWarehouseOut"].Value = dgv.Rows[count - 2].Cells["adWarehouseOut"].Value;
+                            dgv.Rows[count - 1].Cells["adWarehouseIn"].Value = dgv.Rows[count - 2].Cells["adWarehouseIn"].Value;
+                        }
                         break;
                 }
             }

@@ -60,9 +60,9 @@ namespace IxsaRen.Tests
             g.EndEdit();
         }
 
-        static void DoubleClick(DataGridView g, int row)
+        static void DoubleClick(DataGridView g, int row, string col = null)
         {
-            g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            g.CurrentCell = col != null ? g.Rows[row].Cells[col] : g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             g.Rows[row].Selected = true;
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, row) });
@@ -212,6 +212,77 @@ namespace IxsaRen.Tests
             Assert.Equal("0", Value("SELECT amAudit FROM AllotMaster"));
             App.Run(() => { Select(Ctl<UIDataGridView>(page, "dgv"), 0); Click(page, "btnDelete"); });
             Assert.Equal(0, (int)Value("SELECT COUNT(*) FROM AllotMaster") + (int)Value("SELECT COUNT(*) FROM AllotDetail"));
+        }
+
+        /// <summary>Opens the goods picker with the "…" of the barcode box, ticks the goods and presses 选择.</summary>
+        static void Tick(Form f, params string[] gmNos)
+        {
+            App.When<FSelectGoods>(s =>
+            {
+                var list = Ctl<UIDataGridView>(s, "dgv");
+                foreach (DataGridViewRow r in list.Rows) r.Cells["Select"].Value = gmNos.Contains(r.Cells["gmNo"].Value.ToString());
+                Click(s, "btnSelect");
+            });
+            Ctl<UIButton>(Ctl<UITextBox>(f, "txtBarcode"), "button").PerformClick();
+        }
+
+        [Fact]
+        public void A_reopened_transfer_takes_ticked_goods_and_a_closed_picker_and_a_line_leaving_another_warehouse_shows_its_stock()
+        {
+            const string Nut = "00000000000000102", Bolt = "00000000000000103";
+            Seed.Goods(Nut, "6902", "螺母", 1m, 2m);
+            Seed.Goods(Bolt, "6903", "螺栓", 1m, 2m);
+            Seed.Stock(Nut, Main, 6m, 1m);
+            Seed.Stock(Bolt, Main, 6m, 1m);
+            Seed.Stock(Gm, Branch, 4m, 6m);
+            Given("INSERT INTO WarehouseMaster (whNo,whName,whChinese,whSort,whRemark,whDefault,whActive) VALUES ('0003',N'三号仓库','SHCK',3,'','0','0')");
+            var page = Session.Open<FAllotList>(Session.Admin(), "库存调拔");
+            App.Run(() => NewTransfer(page, Branch, "3", f => { }));
+            App.Run(() =>
+            {
+                App.When<FAllotAddModify>(f =>
+                {
+                    var g = Ctl<UIDataGridView>(f, "dgv");
+                    Tick(f, Nut, Bolt);
+                    Type(g, 1, "adQuantity", "1");
+                    Type(g, 2, "adQuantity", "2");
+                    Click(f, "btnOK");
+                    Assert.Equal(3, (int)Value("SELECT COUNT(*) FROM AllotDetail WHERE adWarehouseIn='0002'"));
+                    // every line deleted, the picker is closed on the blank row: the editor stays
+                    while (g.Rows.Count > 1) { Select(g, 0); Click(f, "btnDelete"); }
+                    App.When<FSelectGoods>(s => s.Close());
+                    DoubleClick(g, 0, "adBarcode");
+                    Scan(f, "6901");
+                    Assert.Equal(Gm, g.Rows[0].Cells["adGmNo"].Value);
+                    f.Close();
+                });
+                DoubleClick(Ctl<UIDataGridView>(page, "dgv"), 0);
+            });
+
+            // a new transfer into 三号仓库 whose line leaves 分仓库: that warehouse's stock and price
+            App.Run(() =>
+            {
+                App.When<FAllotAddModify>(f =>
+                {
+                    var g = Ctl<UIDataGridView>(f, "dgv");
+                    Ctl<UIComboBox>(f, "cboamWarehouseIn").SelectedValue = "0003";
+                    App.When<FWarehouseList>(w =>
+                    {
+                        var list = Ctl<UIDataGridView>(w, "dgv");
+                        DoubleClick(list, list.Rows.Cast<DataGridViewRow>().First(r => r.Cells["whNo"].Value.ToString() == Branch).Index);
+                    });
+                    DoubleClick(g, 0, "adWarehouseOut");
+                    Tick(f, Gm);
+                    Assert.Equal(new[] { 4m, 6m }, new[] { "adStock", "adMonovalent" }.Select(c => Convert.ToDecimal(g.Rows[0].Cells[c].Value)));
+                    Type(g, 0, "adQuantity", "2");
+                    Click(f, "btnOK");
+                    Click(f, "btnAudit");
+                    f.Close();
+                });
+                Click(page, "btnAdd");
+            });
+            Assert.Equal(2m, Seed.StockOf(Gm, Branch));
+            Assert.Equal(12m, Convert.ToDecimal(Value("SELECT giTotal FROM GoodsInvertory WHERE giGmNo='" + Gm + "' AND giWarehouse='0003'")));
         }
 
         // ---- 库存盘点 ----
