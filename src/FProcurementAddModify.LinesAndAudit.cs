@@ -95,7 +95,7 @@ namespace IxsaRen
                     (dgv.DataSource as DataTable).Rows.Add();
                     row = 0;
                 }
-                if (cutArr[0] == "1")
+                if (cutArr[0] == "1" || dgv.DataSource == null)
                 {
                     int idx = 0;
                     idx = dgv.Rows.Add();
@@ -230,7 +230,7 @@ namespace IxsaRen
             }
 
             setVal(n, "doubleClick", returnCutArr[0]);
-            if (cutArr[0] == "1")
+            if (cutArr[0] == "1" || dgv.DataSource == null)
             {
                 dgv.Rows.Add();
             }

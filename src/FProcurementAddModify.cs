@@ -555,8 +555,9 @@ namespace IxsaRen
                 setVal(warehouseRow, "doubleClick", goodsId);
 
 
-                // New mode adds to the unbound grid. Edit mode adds to the bound DataTable.
-                if (cutArr[0] == "1")
+                // New mode, or an edit whose grid an imported order has unbound, adds to the grid.
+                // Otherwise edit mode adds to the bound DataTable.
+                if (cutArr[0] == "1" || dgv.DataSource == null)
                 {
                     warehouseRow = dgv.Rows.Add();
                 }

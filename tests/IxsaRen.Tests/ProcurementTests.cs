@@ -232,6 +232,51 @@ namespace IxsaRen.Tests
         }
 
         [Fact]
+        public void A_reopened_receipt_takes_goods_by_barcode_picker_and_quick_search_after_an_order_is_imported()
+        {
+            string order = GivenDoc("2", "1", "G01", 10, 10, "G02", 5, 20);
+            string receipt = GivenDoc("1", "0", "G01", 1, 10);
+            Seed.Goods("G03", "6901000000035", "尺子", 5m, 8m);
+            Seed.Goods("G04", "6901000000042", "胶水", 3m, 4m);
+            foreach (string gm in new[] { "G01", "G02", "G03", "G04" }) Seed.Stock(gm, Wh, 0, 0);
+            FMain main = Session.Admin();
+            var page = Session.Open<FProcurementList>(main, "采购入库");
+            App.Run(() =>
+            {
+                Select(page, receipt);
+                App.When<FProcurementAddModify>(f =>
+                {
+                    var g = Grid(f);
+                    g.CurrentCell = g.Rows[0].Cells["pdName"];
+                    Click(f, "btnDelete");
+                    App.When<FProOrderView>(v => App.Call(v, "dgvMaster_CellDoubleClick", Grid(v, "dgvMaster"), new DataGridViewCellEventArgs(1, 0)));
+                    Click(f, "btnSelectOrder");
+                    g.CurrentCell = g.Rows[1].Cells["pdName"];
+                    g.Rows[1].Selected = true;
+                    Click(f, "btnDelete");
+                    Scan(f, "6901000000028");
+                    App.When<FSelectGoodsList>(s =>
+                    {
+                        var goods = Grid(s);
+                        int r = goods.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["gmNo"].Value.ToString() == "G03").Index;
+                        goods.CurrentCell = goods.Rows[r].Cells["gmName"];
+                        goods.Rows[r].Selected = true;
+                        App.Call(s, "dgv_CellDoubleClick", goods, new DataGridViewCellEventArgs(0, r));
+                    });
+                    App.Call(f, "txtBarcode_ButtonClick", f, EventArgs.Empty);
+                    QuickSearch(f, "胶水");
+                    Assert.Equal(new[] { "G01", "G02", "G03", "G04", "" }, g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["pdGmNo"].Value)));
+                    Click(f, "btnOK");
+                    Click(f, "btnAudit");
+                    f.Close();
+                });
+                Click(page, "btnModify");
+            });
+            Assert.Equal(4, Convert.ToInt32(Session.Scalar("SELECT COUNT(*) FROM ProcurementDetail WHERE pdPmNo='" + receipt + "'")));
+            Assert.Equal(new[] { 10m, 1m, 1m, 1m }, new[] { "G01", "G02", "G03", "G04" }.Select(gm => (decimal)Stock(gm)["giStock"]));
+        }
+
+        [Fact]
         public void A_return_of_one_line_is_audited_and_takes_stock_away_and_its_reversal_restores_it()
         {
             Seed.Stock("G01", Wh, 20, 10);
