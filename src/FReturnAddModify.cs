@@ -344,7 +344,7 @@ namespace IxsaRen
                     }
                 }
             }
-
+            FooterSum();
         }
 
         private void FReturnAddModify_ButtonOkClick(object sender, EventArgs e)
@@ -831,7 +831,10 @@ namespace IxsaRen
                     case 3:
                         FindGoods(row, "doubleClick");
                         int i = dgv.Rows.Count;
-                        dgv.Rows[i - 1].Cells["pdWarehouse"].Value = dgv.Rows[i - 2].Cells["pdWarehouse"].Value;
+                        if (dgv.Rows.Count > 1)
+                        {
+                            dgv.Rows[i - 1].Cells["pdWarehouse"].Value = dgv.Rows[i - 2].Cells["pdWarehouse"].Value;
+                        }
                         break;
                 }
             }

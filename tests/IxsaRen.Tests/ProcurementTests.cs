@@ -325,12 +325,21 @@ namespace IxsaRen.Tests
             Assert.Equal(20m, Stock("G01")["giStock"]);
             Assert.Equal(200m, Stock("G01")["giTotal"]);
 
-            // reopened, the saved return gets the goods ticked in the picker; returning all of it leaves no stock and no price
+            // reopened, the saved return loses its line, survives a picker closed on the blank row and gets the goods
+            // ticked in the picker, the footer following each step; returning all of it leaves no stock and no price
             App.Run(() =>
             {
                 Select(page, ret["pmNo"].ToString());
                 App.When<FReturnAddModify>(f =>
                 {
+                    var g = Grid(f);
+                    var footer = App.Get<UIDataGridViewFooter>(f, "dgvFooter");
+                    g.CurrentCell = g.Rows[0].Cells["pdName"];
+                    Click(f, "btnDelete");
+                    Assert.Equal("0.00", footer["pdAmountMoney"]);
+                    App.When<FSelectGoodsList>(s => s.Close());
+                    g.CurrentCell = g.Rows[0].Cells["pdBarcode"];
+                    App.Call(f, "dgv_CellDoubleClick", g, new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, 0));
                     App.When<FSelectGoodsList>(s =>
                     {
                         var goods = Grid(s);
@@ -338,9 +347,11 @@ namespace IxsaRen.Tests
                         Click(s, "btnSelect");
                     });
                     App.Call(f, "txtBarcode_ButtonClick", f, EventArgs.Empty);
-                    var g = Grid(f);
-                    Assert.Equal("G02", g.Rows[1].Cells["pdGmNo"].Value);
-                    Edit(g, 1, "pdQuantity", "5");
+                    Assert.Equal("G02", g.Rows[0].Cells["pdGmNo"].Value);
+                    Assert.Equal("-20.00", footer["pdAmountMoney"]);
+                    Edit(g, 0, "pdQuantity", "5");
+                    Assert.Equal("-5.00", footer["pdQuantity"]);
+                    Click(f, "btnOK");
                     Click(f, "btnAudit");
                     f.Close();
                 });
@@ -348,7 +359,7 @@ namespace IxsaRen.Tests
             });
             Assert.Equal(0m, Stock("G02")["giStock"]);
             Assert.Equal(0m, Stock("G02")["giPrice"]);
-            Assert.Equal(17m, Stock("G01")["giStock"]);
+            Assert.Equal(20m, Stock("G01")["giStock"]);
         }
 
         [Fact]
