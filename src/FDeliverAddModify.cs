@@ -492,9 +492,10 @@ namespace IxsaRen
                 {
                     FindGoods(row, "doubleClick");
                     int newrow = dgv.Rows.Count;
-                    // Unlike the new-note branch, this copy has no row-count check, so it needs at
-                    // least two rows.
-                    dgv.Rows[newrow - 1].Cells["ddWarehouse"].Value = dgv.Rows[newrow - 2].Cells["ddWarehouse"].Value;
+                    if (dgv.Rows.Count > 1)
+                    {
+                        dgv.Rows[newrow - 1].Cells["ddWarehouse"].Value = dgv.Rows[newrow - 2].Cells["ddWarehouse"].Value;
+                    }
                 }
             }
             dgv.Focus();

@@ -186,6 +186,7 @@ namespace IxsaRen.Sales
                     }
                 }
             }
+            FooterSum();
         }
         /// <summary>
         /// 检查数量和确认是否选择仓库
@@ -414,7 +415,10 @@ namespace IxsaRen.Sales
                     case 3:
                         FindGoods(row, "doubleClick");
                         int l = dgv.Rows.Count;
-                        dgv.Rows[l - 1].Cells["ddWarehouse"].Value = dgv.Rows[l - 2].Cells["ddWarehouse"].Value;
+                        if (dgv.Rows.Count > 1)
+                        {
+                            dgv.Rows[l - 1].Cells["ddWarehouse"].Value = dgv.Rows[l - 2].Cells["ddWarehouse"].Value;
+                        }
 
                         break;
 

@@ -59,6 +59,17 @@ namespace IxsaRen.Tests
             App.Call(f, g.Name + "_CellDoubleClick", g, new DataGridViewCellEventArgs(col, row));
         }
 
+        /// <summary>Deletes the only line of a saved note, then closes the goods picker opened on the blank row.</summary>
+        static void DeleteAndClosePicker(Form f, DataGridView g)
+        {
+            g.CurrentCell = g.Rows[0].Cells["ddName"];
+            g.Rows[0].Selected = true;
+            Click(f, "btnDelete");
+            Assert.Equal(1, g.Rows.Count);
+            App.When<FSelectGoods>(s => s.Close());
+            DoubleClick(f, g, g.Columns["ddBarcode"].Index, 0);
+        }
+
         static int RowOf(DataGridView g, string col, string value) =>
             g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[col].Value) == value).Index;
 
@@ -324,6 +335,11 @@ namespace IxsaRen.Tests
                 Assert.Equal(-3m, Dec(g.Rows[0].Cells["ddQuantity"].Value));
                 Assert.Equal("-15.00", App.Get<UITextBox>(f, "txtdmMoney").Text);
                 Click(f, "btnOK");
+                DeleteAndClosePicker(f, g);
+                Assert.Equal("0.00", App.Get<UIDataGridViewFooter>(f, "dgvFooter")["ddAmountMoney"]);
+                Scan(f, "6901");
+                Edit(g, 0, "ddQuantity", "3");
+                Click(f, "btnOK");
             });
             // reopened: the blank line's warehouse cell opens the warehouse picker, goods ticked in the goods picker are added
             OnDialog<FSalesReturnAddModify>(page, "btnModify", f =>
@@ -416,6 +432,11 @@ namespace IxsaRen.Tests
                 var found = Grid(f, "dgv1");
                 Assert.Equal("G1", found.Rows.Cast<DataGridViewRow>().Single().Cells["gmNo"].Value);
                 DoubleClick(f, found, 0, 0);
+                Assert.Equal(3m, Dec(g.Rows[0].Cells["ddMonovalent"].Value));
+                Click(f, "btnOK");
+                // saved, its line deleted and the picker closed on the blank row: the note stays open for a scan
+                DeleteAndClosePicker(f, g);
+                Scan(f, "6901");
                 Assert.Equal(3m, Dec(g.Rows[0].Cells["ddMonovalent"].Value));
                 Click(f, "btnOK");
             });
