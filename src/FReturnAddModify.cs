@@ -1070,7 +1070,6 @@ namespace IxsaRen
                 }
             }
             calculate();
-            FooterSum();
         }
 
         private void FooterSum()

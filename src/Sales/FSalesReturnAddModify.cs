@@ -145,7 +145,6 @@ namespace IxsaRen.Sales
             }
 
             calculate();
-            FooterSum();
         }
         /// <summary>
         /// 计算设置总数量总金额
@@ -574,7 +573,6 @@ namespace IxsaRen.Sales
             dgv.Rows[row].Cells["ddBatch"].Value = string.Empty;
             dgv.Rows[row].Cells["ddRemark"].Value = string.Empty;
             calculate();
-            FooterSum();
         }
         #endregion
         #region 条码
