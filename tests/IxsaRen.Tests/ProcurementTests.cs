@@ -234,7 +234,7 @@ namespace IxsaRen.Tests
         [Fact]
         public void A_reopened_receipt_takes_goods_by_barcode_picker_and_quick_search_after_an_order_is_imported()
         {
-            string order = GivenDoc("2", "1", "G01", 10, 10, "G02", 5, 20);
+            GivenDoc("2", "1", "G01", 10, 10, "G02", 5, 20);
             string receipt = GivenDoc("1", "0", "G01", 1, 10);
             Seed.Goods("G03", "6901000000035", "尺子", 5m, 8m);
             Seed.Goods("G04", "6901000000042", "胶水", 3m, 4m);

@@ -68,6 +68,17 @@ namespace IxsaRen.Tests
                 .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, row) });
         }
 
+        /// <summary>Double-clicks the first line's warehouse cell and picks 分仓库 in the warehouse picker.</summary>
+        static void GiveBranch(DataGridView g, string col = null)
+        {
+            App.When<FWarehouseList>(w =>
+            {
+                var list = Ctl<UIDataGridView>(w, "dgv");
+                DoubleClick(list, list.Rows.Cast<DataGridViewRow>().First(r => r.Cells["whNo"].Value.ToString() == Branch).Index);
+            });
+            DoubleClick(g, 0, col);
+        }
+
         static void Select(DataGridView g, int row)
         {
             g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
@@ -266,12 +277,7 @@ namespace IxsaRen.Tests
                 {
                     var g = Ctl<UIDataGridView>(f, "dgv");
                     Ctl<UIComboBox>(f, "cboamWarehouseIn").SelectedValue = "0003";
-                    App.When<FWarehouseList>(w =>
-                    {
-                        var list = Ctl<UIDataGridView>(w, "dgv");
-                        DoubleClick(list, list.Rows.Cast<DataGridViewRow>().First(r => r.Cells["whNo"].Value.ToString() == Branch).Index);
-                    });
-                    DoubleClick(g, 0, "adWarehouseOut");
+                    GiveBranch(g, "adWarehouseOut");
                     Tick(f, Gm);
                     Assert.Equal(new[] { 4m, 6m }, new[] { "adStock", "adMonovalent" }.Select(c => Convert.ToDecimal(g.Rows[0].Cells[c].Value)));
                     Type(g, 0, "adQuantity", "2");
@@ -327,12 +333,7 @@ namespace IxsaRen.Tests
                 App.When<FStockingAddModify>(f =>
                 {
                     var g = Ctl<UIDataGridView>(f, "dgv");
-                    App.When<FWarehouseList>(w =>
-                    {
-                        var list = Ctl<UIDataGridView>(w, "dgv");
-                        DoubleClick(list, list.Rows.Cast<DataGridViewRow>().First(r => r.Cells["whNo"].Value.ToString() == Branch).Index);
-                    });
-                    DoubleClick(g, 0);
+                    GiveBranch(g);
                     Scan(f, "6901");
                     Assert.Equal(3m, Convert.ToDecimal(g.Rows[0].Cells["sdStock"].Value));
                     Type(g, 0, "sdQuantity", "4");
