@@ -451,9 +451,10 @@ namespace IxsaRen
 
             for (int i = 0; i < dgv.Rows.Count; i++)
             {
-                // Only rows with a goods number and a computed total are counted. This leaves out
-                // the blank entry row.
+                // Only rows with a goods number, a quantity and a computed total are counted. This
+                // leaves out the blank entry row and a line whose quantity was cleared.
                 if (Convert.ToString(dgv.Rows[i].Cells["adMonoTotal"].Value) != ""
+                   && Convert.ToString(dgv.Rows[i].Cells["adQuantity"].Value) != ""
                    && Convert.ToString(dgv.Rows[i].Cells["adGmNo"].Value) != "")
                 {
                     Quantity += decimal.Parse(dgv.Rows[i].Cells["adQuantity"].Value.ToString());
@@ -481,12 +482,12 @@ namespace IxsaRen
             int g = 0;//检查商品数量大于0/检查金额不能为0
             int c = 0;//检查仓库是否为空值
             // The last row is skipped as the blank entry row. The return value counts lines with
-            // quantity 0 or less. The out value w counts lines whose source warehouse is null.
+            // quantity 0 or less, or none. The out value w counts lines whose source warehouse is null.
             // Either count above 0 blocks saving and approval.
             for (int i = 0; i < dgv.Rows.Count - 1; i++)
             {
                 //检查数量进货数量大于0/进货金额大于0
-                if (Convert.ToDecimal(dgv.Rows[i].Cells["adQuantity"].Value) <= 0)
+                if (!decimal.TryParse(Convert.ToString(dgv.Rows[i].Cells["adQuantity"].Value), out decimal quantity) || quantity <= 0)
                 { g++; }
 
                 if (dgv.Rows[i].Cells["adWarehouseOut"].Value == null)
@@ -622,6 +623,7 @@ namespace IxsaRen
             {
                 int count = dgv.Rows.Count;
                 dgv.Rows[count - 1].Cells["adWarehouseOut"].Value = dgv.Rows[count - 2].Cells["adWarehouseOut"].Value;
+                dgv.Rows[count - 1].Cells["adWarehouseIn"].Value = dgv.Rows[count - 2].Cells["adWarehouseIn"].Value;
             }
             // After the first save the form switches to edit mode, so a second save updates the
             // rows instead of inserting them again.
@@ -769,6 +771,7 @@ namespace IxsaRen
                 {
                     int count = dgv.Rows.Count;
                     dgv.Rows[count - 1].Cells["adWarehouseOut"].Value = dgv.Rows[count - 2].Cells["adWarehouseOut"].Value;
+                    dgv.Rows[count - 1].Cells["adWarehouseIn"].Value = dgv.Rows[count - 2].Cells["adWarehouseIn"].Value;
                 }
             }
         }
@@ -844,6 +847,7 @@ namespace IxsaRen
             int row = dgv.Rows.Count - 1;//读取末尾行下标
 
             string giGmNo = dgv1.SelectedRows[0].Cells["gmNo"].Value.ToString();//存放主表编号
+            GmNo = giGmNo;
             // returnCutArr holds just the goods number. Split on '&' yields a one-element array
             // here.
             returnCutArr = giGmNo.Split('&');//保存到数组中
@@ -966,8 +970,8 @@ namespace IxsaRen
         {
             if (dgv.Rows.Count > 0)
             {
-                // rowIndex is the row last clicked (set in dgv_CellClick). It starts at 0 before
-                // any click.
+                // rowIndex is the row last clicked (set in dgv_CellClick; a header click leaves it).
+                // It starts at 0 before any click.
                 dgv.Rows[rowIndex].Cells["adWarehouseIn"].Value = cboamWarehouseIn.SelectedValue.ToString();
             }
         }
@@ -1123,7 +1127,8 @@ namespace IxsaRen
                 decimal Stock = Convert.ToDecimal(dgv.Rows[e.RowIndex].Cells["adStock"].Value.ToString());
                 // The quantity is capped at stock on hand. For example, with stock 5, an entry of
                 // 8 becomes 5 and a warning is shown.
-                if (Convert.ToDecimal(dgv.Rows[e.RowIndex].Cells["adQuantity"].Value.ToString()) > Stock)
+                // A cleared quantity is not capped; checkDate refuses it on saving.
+                if (decimal.TryParse(Convert.ToString(dgv.Rows[e.RowIndex].Cells["adQuantity"].Value), out decimal quantity) && quantity > Stock)
                 {
                     dgv.Rows[e.RowIndex].Cells["adQuantity"].Value = dgv.Rows[e.RowIndex].Cells["adStock"].Value;
                     ShowWarningDialog("最大值为：" + Stock.ToString(GlobalValues.DecimalPlaces));
@@ -1135,7 +1140,7 @@ namespace IxsaRen
         //获取表格当前行值
         private void dgv_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            rowIndex = e.RowIndex;
+            if (e.RowIndex >= 0) rowIndex = e.RowIndex;
         }
 
         private void txtBarcode_TextChanged(object sender, EventArgs e)

@@ -104,7 +104,7 @@ namespace IxsaRen.Tests
         [Fact]
         public void Stock_list_sums_the_warehouses_searches_by_barcode_and_double_click_shows_the_goods_movements()
         {
-            Seed.Stock(Gm, Branch, 4m, 5m);
+            Seed.Stock(Gm, Branch, 4m, 6m);
             Seed.Goods("00000000000000102", "6902", "螺母", 1m, 2m);
             Seed.Stock("00000000000000102", Main, 0m, 0m);
             Purchase("P1", "1", 10m);
@@ -125,6 +125,7 @@ namespace IxsaRen.Tests
                 var dgv = Ctl<UIDataGridView>(page, "dgv");
                 Assert.Equal(new[] { "6901", "6902" }, Column(dgv, "gmBarcode"));
                 Assert.Equal(14m, Convert.ToDecimal(dgv.Rows[0].Cells["giStock"].Value));
+                Assert.Equal(74m / 14, Convert.ToDecimal(dgv.Rows[0].Cells["giPrice"].Value), 4);   // 10 at 5 and 4 at 6
                 Assert.Equal("14.00", Ctl<UIDataGridViewFooter>(page, "dgvFooter")["giStock"]);
 
                 var footer = Ctl<UIDataGridViewFooter>(page, "dgvFooter");
@@ -182,10 +183,29 @@ namespace IxsaRen.Tests
         [Fact]
         public void An_audited_transfer_moves_stock_from_one_warehouse_to_the_other()
         {
+            const string Nut = "00000000000000102", Bolt = "00000000000000103";
+            Seed.Goods(Nut, "6902", "螺母", 1m, 2m);
+            Seed.Goods(Bolt, "6903", "螺栓", 1m, 2m);
+            Seed.Stock(Nut, Main, 6m, 1m);
+            Seed.Stock(Bolt, Main, 6m, 1m);
             var page = Session.Open<FAllotList>(Session.Admin(), "库存调拔");
-            App.Run(() => NewTransfer(page, Branch, "3", f => Click(f, "btnAudit")));
+            App.Run(() => NewTransfer(page, Branch, "3", f =>
+            {
+                // after 确定, a scanned line and one from the quick-search list
+                var g = Ctl<UIDataGridView>(f, "dgv");
+                Scan(f, "6902");
+                var box = Ctl<UITextBox>(f, "txtBarcode");
+                box.Text = "螺栓";
+                App.Call(f, "txtBarcode_KeyUp", box, new KeyEventArgs(Keys.None));
+                DoubleClick(Ctl<UIDataGridView>(f, "dgv1"), 0);
+                Type(g, 1, "adQuantity", "2");
+                Type(g, 2, "adQuantity", "1");
+                Click(f, "btnOK");
+                Click(f, "btnAudit");
+            }));
             Assert.Equal(7m, Seed.StockOf(Gm, Main));
             Assert.Equal(3m, Seed.StockOf(Gm, Branch));
+            Assert.Equal(new[] { 4m, 2m, 5m, 1m }, new[] { Nut, Bolt }.SelectMany(gm => new[] { Main, Branch }.Select(w => Seed.StockOf(gm, w))));
             Assert.Equal("1", Value("SELECT amAudit FROM AllotMaster"));
             Assert.Equal(3m, Convert.ToDecimal(Value("SELECT adQuantity FROM AllotDetail WHERE adWarehouseIn='0002'")));
             App.Run(() => Assert.Equal(new[] { "是" }, Column(Ctl<UIDataGridView>(page, "dgv"), "amAudit")));
@@ -276,10 +296,16 @@ namespace IxsaRen.Tests
                 App.When<FAllotAddModify>(f =>
                 {
                     var g = Ctl<UIDataGridView>(f, "dgv");
+                    App.Call(f, "dgv_CellClick", g, new DataGridViewCellEventArgs(1, -1));   // a column header
                     Ctl<UIComboBox>(f, "cboamWarehouseIn").SelectedValue = "0003";
                     GiveBranch(g, "adWarehouseOut");
                     Tick(f, Gm);
                     Assert.Equal(new[] { 4m, 6m }, new[] { "adStock", "adMonovalent" }.Select(c => Convert.ToDecimal(g.Rows[0].Cells[c].Value)));
+                    // a cleared quantity (DBNull, as .NET leaves it; Mono keeps the old value) is refused on saving, not capped
+                    g.Rows[0].Cells["adQuantity"].Value = DBNull.Value;
+                    App.Call(f, "dgv_CellEndEdit", g, new DataGridViewCellEventArgs(g.Columns["adQuantity"].Index, 0));
+                    Click(f, "btnOK");
+                    Assert.Equal("数据输入不完整，请核对后进行", Session.Messages.Last());
                     Type(g, 0, "adQuantity", "2");
                     Click(f, "btnOK");
                     Click(f, "btnAudit");
