@@ -296,6 +296,8 @@ namespace IxsaRen.Finance
             // The form is saved first, so the master and detail rows exist before audit reads the
             // master by imNo and posts the amounts.
             btnOK.PerformClick();
+            // When that save is refused for a missing invoice number or a zero total, nothing is posted.
+            if (txtimAudit.Text == "0" && (string.IsNullOrEmpty(txtimNumber.Text.Trim()) || decimal.Parse(txtimMoney.Text) <= 0)) return;
             audit();
             calculate();
         }

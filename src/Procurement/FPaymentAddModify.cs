@@ -391,8 +391,8 @@ namespace IxsaRen.Procurement
             // Saving runs before posting so the master, lines and ids exist in the database before
             // audit() looks them up by number.
             btnOK.PerformClick();
-            // When that save is refused for exceeding the open balance, nothing is posted.
-            if (txtpmAudit.Text == "0" && decimal.Parse(txtpmMoney.Text) > decimal.Parse(txtpmUnpaid.Text)) return;
+            // When that save is refused for a zero total or for exceeding the open balance, nothing is posted.
+            if (txtpmAudit.Text == "0" && (decimal.Parse(txtpmMoney.Text) <= 0 || decimal.Parse(txtpmMoney.Text) > decimal.Parse(txtpmUnpaid.Text))) return;
             // audit() toggles on txtpmAudit, so the same button posts an unposted payment and
             // reverses a posted one.
             audit();

@@ -310,6 +310,12 @@ namespace IxsaRen.Tests
                     Assert.Equal(200m, Scalar("SELECT pmDebt FROM ProcurementMster WHERE pmNo=@no", b));
                     Assert.Equal(-250m, Session.Scalar("SELECT acBalance FROM Account"));
                     Click(f, "btnAudit");
+                    // a zero total is refused, for posting as for saving
+                    Edit(g, 0, "pdMoney", "0");
+                    Edit(g, 1, "pdMoney", "0");
+                    Click(f, "btnAudit");
+                    Assert.Equal("本期付款数据输入不完整，请核对后进行", Session.Messages.Last());
+                    Assert.Equal(new[] { "0", "2" }, new[] { Session.Scalar("SELECT pmAudit FROM PaymentMaster"), Session.Scalar("SELECT COUNT(*) FROM PaymentDetail") }.Select(Convert.ToString));
 
                     Edit(g, 1, "pdMoney", "5000");
                     Click(f, "btnAudit");
@@ -460,6 +466,11 @@ namespace IxsaRen.Tests
                     Click(f, "btnAudit");
                     Assert.Equal(300m, Scalar("SELECT dmUninvoicedAmount FROM DeliverMstr WHERE dmNo=@no", d2));
                     Assert.Equal(0m, Scalar("SELECT dmInvoiceAmount FROM DeliverMstr WHERE dmNo=@no", d1));
+                    // without an invoice number nothing is saved or posted
+                    App.Get<UITextBox>(f, "txtimNumber").Text = "";
+                    Click(f, "btnAudit");
+                    Assert.True(Session.Said("请输入发票号码！！！"));
+                    Assert.Equal(300m, Scalar("SELECT dmUninvoicedAmount FROM DeliverMstr WHERE dmNo=@no", d2));
                     DBHelper.ExecuteNonQuery("UPDATE DeliverMstr SET dmAudit='0' WHERE dmNo=@no", new SqlParameter("@no", d1));
                     Click(f, "btnAudit");
                     Assert.True(Session.Said(Msg.NoAudit));
