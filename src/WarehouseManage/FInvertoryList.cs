@@ -10,7 +10,7 @@ namespace IxsaRen.WarehouseManage
     public partial class FInvertoryList : TemplateList
     {
         //SQl语句
-        string SQL = @"SELECT gmNo,gm.gmBarcode,gm.gmName ,gm.gmModel ,gu.duName,SUM( gi.giStock) AS giStock,SUM( gi.giPrice) AS giPrice,SUM( gi.giTotal) AS giTotal
+        string SQL = @"SELECT gmNo,gm.gmBarcode,gm.gmName ,gm.gmModel ,gu.duName,SUM( gi.giStock) AS giStock,CASE WHEN SUM( gi.giStock) > 0 THEN SUM( gi.giTotal) / SUM( gi.giStock) ELSE 0 END AS giPrice,SUM( gi.giTotal) AS giTotal
                         FROM GoodsInvertory gi 
                         INNER JOIN GoodsMaster gm ON gm.gmNo =gi.giGmNo 
                         INNER JOIN GoodsUnit gu ON gu.duNo = gm.gmUnit";

@@ -304,24 +304,27 @@ static class Sql {
         }
       } else if (x.Is("+") && i > a && IsOperandEnd(t[i - 1]) && (IsTextLeft(t, i - 1, sc) || IsTextRight(t, i + 1, sc)))
         t[i] = new Tok(K.Raw, "||");
+      else if (x.Is("/") && i > a && IsOperandEnd(t[i - 1]) && (IsTextLeft(t, i - 1, sc, Ty.Dec) || IsTextRight(t, i + 1, sc, Ty.Dec)))
+        t[i] = new Tok(K.Raw, "* 1.0 /");   // SQLite keeps whole decimals as integers; SQL Server divides decimals with a fraction
     }
   }
   static bool IsOperandEnd(Tok p) => p.K != K.Op || p.Is(")");
-  // Is the operand ending at j (left) or starting at j (right) of a string type?
-  static bool IsTextLeft(List<Tok> t, int j, Scope sc) {
+  // Is the operand ending at j (left) or starting at j (right) of a string type (or of the type ty)?
+  static bool IsTextLeft(List<Tok> t, int j, Scope sc, Ty? ty = null) {
     int a = j;
     if (t[j].Is(")") || t[j].Is("END")) a = Span(t, j, -1);
     else if (j >= 2 && t[j - 1].Is(".")) a = j - 2;
     if (a > 0 && t[j].Is(")") && t[a - 1].K == K.Word) a--;
-    return sc.Infer(a, j + 1)?.IsText == true;
+    return Is(sc.Infer(a, j + 1), ty);
   }
-  static bool IsTextRight(List<Tok> t, int j, Scope sc) {
+  static bool Is(ST x, Ty? ty) => ty == null ? x?.IsText == true : x?.T == ty;
+  static bool IsTextRight(List<Tok> t, int j, Scope sc, Ty? ty = null) {
     if (j >= t.Count) return false;
     int b = j;
     if (t[j].K == K.Word && j + 1 < t.Count && t[j + 1].Is("(")) b = j + 1;
     if (t[b].Is("(") || t[b].Is("CASE")) b = Span(t, b, 1);
     else if (j + 2 < t.Count && t[j + 1].Is(".")) b = j + 2;
-    return sc.Infer(j, b + 1)?.IsText == true;
+    return Is(sc.Infer(j, b + 1), ty);
   }
   // index of the bracket matching '(' / ')' or CASE / END at i, searching in direction dir
   static int Span(List<Tok> t, int i, int dir) {
