@@ -263,7 +263,7 @@ namespace IxsaRen
                 {
                     hasEmpty++;
                 }
-                if (dgv.Rows[i].Cells["ddWarehouse"].Value == null)
+                if (string.IsNullOrEmpty(Convert.ToString(dgv.Rows[i].Cells["ddWarehouse"].Value)))
                 {
                     isNullWarehouse++;
                 }

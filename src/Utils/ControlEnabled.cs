@@ -33,9 +33,9 @@ namespace IxsaRen.Utils
                 if (c is UIDataGridView)
                 {
                     if (t == "true")
-                        (c as UIDataGridView).ReadOnly = true;
-                    else
                         (c as UIDataGridView).ReadOnly = false;
+                    else
+                        (c as UIDataGridView).ReadOnly = true;
                 }
                 if (c is UICheckBox)
                 {
