@@ -302,29 +302,31 @@ static class Sql {
           t.RemoveRange(i + 1, 2); b -= 2;
           t[i] = new Tok(K.Raw, u == "SCOPE_IDENTITY" ? Ident : u == "NEWID" ? "lower(hex(randomblob(16)))" : Now);
         }
-      } else if (x.Is("+") && i > a && IsOperandEnd(t[i - 1]) && (IsTextLeft(t, i - 1, sc) || IsTextRight(t, i + 1, sc)))
+      } else if (x.Is("+") && i > a && IsOperandEnd(t[i - 1]) && (OperandLeft(t, i - 1, sc, TextType) || OperandRight(t, i + 1, sc, TextType)))
         t[i] = new Tok(K.Raw, "||");
-      else if (x.Is("/") && i > a && IsOperandEnd(t[i - 1]) && (IsTextLeft(t, i - 1, sc, Ty.Dec) || IsTextRight(t, i + 1, sc, Ty.Dec)))
+      else if (x.Is("/") && i > a && IsOperandEnd(t[i - 1]) && (OperandLeft(t, i - 1, sc, DecimalType) || OperandRight(t, i + 1, sc, DecimalType)))
         t[i] = new Tok(K.Raw, "* 1.0 /");   // SQLite keeps whole decimals as integers; SQL Server divides decimals with a fraction
     }
   }
   static bool IsOperandEnd(Tok p) => p.K != K.Op || p.Is(")");
-  // Is the operand ending at j (left) or starting at j (right) of a string type (or of the type ty)?
-  static bool IsTextLeft(List<Tok> t, int j, Scope sc, Ty? ty = null) {
+  static readonly Func<ST, bool> TextType = x => x.IsText, DecimalType = x => x.T == Ty.Dec;
+  // Is the operand ending at j (left) or starting at j (right) of a type that 'of' accepts?
+  static bool OperandLeft(List<Tok> t, int j, Scope sc, Func<ST, bool> of) {
     int a = j;
     if (t[j].Is(")") || t[j].Is("END")) a = Span(t, j, -1);
     else if (j >= 2 && t[j - 1].Is(".")) a = j - 2;
     if (a > 0 && t[j].Is(")") && t[a - 1].K == K.Word) a--;
-    return Is(sc.Infer(a, j + 1), ty);
+    var x = sc.Infer(a, j + 1);
+    return x != null && of(x);
   }
-  static bool Is(ST x, Ty? ty) => ty == null ? x?.IsText == true : x?.T == ty;
-  static bool IsTextRight(List<Tok> t, int j, Scope sc, Ty? ty = null) {
+  static bool OperandRight(List<Tok> t, int j, Scope sc, Func<ST, bool> of) {
     if (j >= t.Count) return false;
     int b = j;
     if (t[j].K == K.Word && j + 1 < t.Count && t[j + 1].Is("(")) b = j + 1;
     if (t[b].Is("(") || t[b].Is("CASE")) b = Span(t, b, 1);
     else if (j + 2 < t.Count && t[j + 1].Is(".")) b = j + 2;
-    return Is(sc.Infer(j, b + 1), ty);
+    var x = sc.Infer(j, b + 1);
+    return x != null && of(x);
   }
   // index of the bracket matching '(' / ')' or CASE / END at i, searching in direction dir
   static int Span(List<Tok> t, int i, int dir) {
